@@ -1,0 +1,18 @@
+namespace ZuneBible
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        static void Main(string[] args)
+        {
+            // The using block disposes the game and its content once Run returns after the game
+            // exits.
+            using (ZuneBible game = new ZuneBible())
+            {
+                game.Run();
+            }
+        }
+    }
+}
