@@ -7,7 +7,6 @@ using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 using Microsoft.Xna.Framework.Storage;
 using ZBlade;
-using Microsoft.Xna.Framework.Net;
 using System.IO;
 
 namespace ZuneBible

@@ -20,7 +20,6 @@ namespace ZuneBible
     /// </summary>
     public partial class ZuneBible : Game
     {
-        string Text;
 
         /// <summary>
         /// Thses are the wrap technique of limiting words per line

@@ -7,7 +7,6 @@ using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
-using Microsoft.Xna.Framework.Net;
 using Microsoft.Xna.Framework.Storage;
 using Microsoft.Xna.Framework.Input.Touch;
 using ZBlade;
@@ -1091,7 +1090,7 @@ namespace ZuneBible
                     batch.DrawString(PericlesLight, NickName, new Vector2(5, 37f), Color.WhiteSmoke);
                     batch.DrawString(PericlesLight, SpecialThanks, new Vector2(5, 69f), Color.WhiteSmoke);
                     batch.DrawString(PericlesLight, MyBFFTasha, new Vector2(5, 85f), Color.WhiteSmoke);
-                    batch.DrawString(PericlesLight, Zune726, new Vector2(5, 101f), Color.WhiteSmoke);
+                    batch.DrawString(PericlesLight, Torvobex, new Vector2(5, 101f), Color.WhiteSmoke);
                 }
                 else 
                 //Bible
