@@ -793,6 +793,64 @@ namespace ZuneBible
             mainBlade.ChangeSlideStatus(SlideStatus.In);
         }
         
+        //Initialize
+        protected override void Initialize()
+        {
+            // The blade stays hidden until Draw shows it once the splash has ended.
+            mainBlade = new ZuneBlade(this);
+            mainBlade.Visible = false;
+            Components.Add(mainBlade);
+
+            // Each book holds one entry a chapter handler it has, bound by the handler's name.
+            string[] books = { "Genesis", "Exodus", "Leviticus", "Numbers", "Deuteronomy", "Joshua", "Judges", "Ruth",
+                "_1Samuel", "_2Samuel", "_1Kings", "_2Kings", "_1Chronicles", "_2Chronicles", "Ezra", "Nehemiah", "Esther",
+                "Job", "Psalm", "Proverbs", "Ecclesiastes", "SongofSolomon", "Isaiah", "Jeremiah", "Lamentations", "Ezekiel",
+                "Daniel", "Hosea", "Joel", "Amos", "Obadiah", "Jonah", "Micah", "Nahum", "Habakkuk", "Zephaniah", "Haggai",
+                "Zechariah", "Malachi", "Matthew", "Mark", "Luke", "John", "Acts", "Romans", "_1Corinthians", "_2Corinthians",
+                "Galatians", "Ephesians", "Philippians", "Colossians", "_1Thessalonians", "_2Thessalonians", "_1Timothy",
+                "_2Timothy", "Titus", "Philemon", "Hebrews", "James", "_1Peter", "_2Peter", "_1John", "_2John", "_3John",
+                "Jude", "Revelation" };
+            MenuItemTree bible = new MenuItemTree("Bible");
+            foreach (string book in books)
+            {
+                MenuItemTree chapters = new MenuItemTree(book.TrimStart('_'));
+                System.Reflection.MethodInfo handler;
+                for (int n = 1; (handler = typeof(ZuneBible).GetMethod(book + "Chapter" + n + "_onSelected", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)) != null; n++)
+                {
+                    MenuItem chapter = new MenuItem("Chapter " + n);
+                    chapter.onSelected += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), this, handler);
+                    chapters.Items.Add(chapter);
+                }
+                bible.Items.Add(chapters);
+            }
+
+            Audio = new MenuChoiceItem("Audio", "Off", "On");
+            Audio.onChanged += Audio_onChanged;
+            AutoScroll = new MenuChoiceItem("Auto Scroll", "Off", "Speed 1", "Speed 2", "Speed 3", "Speed 4");
+            AutoScroll.onChanged += AutoScroll_onChanged;
+            ManualScroll = new MenuChoiceItem("Manual Scroll", "Speed 1", "Speed 2", "Speed 3", "Speed 4");
+            ManualScroll.onChanged += ManualScroll_onChanged;
+            Background = new MenuChoiceItem("Background", "Default", "Background 1", "Background 2", "Background 3");
+            Background.onChanged += Background_onChanged;
+            MenuItem saveSettings = new MenuItem("Save Settings");
+            saveSettings.onSelected += SaveSettings_onSelected;
+
+            MenuItem about = new MenuItem("About");
+            about.onSelected += About_onSelected;
+            MenuItem homeScreen = new MenuItem("Home Screen");
+            homeScreen.onSelected += HomeScreen_onSelected;
+            MenuItem close = new MenuItem("Close");
+            close.onSelected += Close_onSelected;
+
+            MainMenu = new MenuItemTree("ZuneBible", bible,
+                new MenuItemTree("Settings", Audio, AutoScroll, ManualScroll, Background, saveSettings),
+                about, homeScreen, close);
+            mainMenuFocus();
+
+            // base.Initialize loads the content, and with it the saved settings.
+            base.Initialize();
+        }
+
         //LoadContent
         protected override void LoadContent()
         {
