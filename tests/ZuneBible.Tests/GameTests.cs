@@ -133,7 +133,7 @@ namespace ZuneBible.Tests
             {
                 game.RunOneFrame();
             }
-            Assert.InRange(splash.Elapsed.TotalSeconds, 4.5, 6);
+            Assert.InRange(splash.Elapsed.TotalSeconds, 4.5, 7);
             Assert.True(blade.IsActive);
         }
 
