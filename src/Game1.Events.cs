@@ -39,6 +39,7 @@ namespace ZuneBible
             // from the wrapped Text that is drawn. An empty file gives an empty string, not null.
             // StreamReader decodes as UTF-8 by default and honours a byte order mark.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             // Wrapping uses MaxLineWidth as it stands at selection time, so the stored Text
             // follows that width.
             Text = WrapText(TextFromFile, MaxLineWidth);          
@@ -63,6 +64,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -80,6 +82,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -97,6 +100,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -114,6 +118,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -131,6 +136,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -148,6 +154,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);            
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -165,6 +172,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -182,6 +190,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -199,6 +208,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -216,6 +226,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -233,6 +244,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -250,6 +262,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -267,6 +280,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -284,6 +298,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -301,6 +316,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -318,6 +334,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -335,6 +352,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -352,6 +370,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -369,6 +388,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -386,6 +406,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -403,6 +424,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -420,6 +442,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -437,6 +460,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -454,6 +478,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -471,6 +496,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -488,6 +514,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -505,6 +532,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -522,6 +550,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -539,6 +568,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -556,6 +586,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -573,6 +604,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -590,6 +622,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -606,6 +639,7 @@ namespace ZuneBible
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -623,6 +657,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -640,6 +675,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -657,6 +693,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -674,6 +711,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -691,6 +729,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -708,6 +747,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -725,6 +765,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;
@@ -743,6 +784,7 @@ namespace ZuneBible
             if (Reading == false) Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) TextScroll = 100;

@@ -35,6 +35,7 @@ namespace ZuneBible
             // A newly opened reader starts at the beginning of the file, so this reads the whole
             // chapter. The unwrapped text stays in TextFromFile.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             // Wrapping has to follow the read, because it works on TextFromFile as just loaded.
             // Text gets the copy wrapped at MaxLineWidth.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -62,6 +63,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -80,6 +82,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -98,6 +101,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -116,6 +120,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -134,6 +139,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -152,6 +158,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -170,6 +177,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -188,6 +196,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -206,6 +215,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -224,6 +234,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -242,6 +253,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -260,6 +272,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -278,6 +291,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -296,6 +310,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -314,6 +329,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -332,6 +348,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -350,6 +367,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -368,6 +386,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -386,6 +405,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -404,6 +424,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -422,6 +443,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -440,6 +462,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -462,6 +485,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -480,6 +504,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -498,6 +523,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -516,6 +542,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -534,6 +561,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -552,6 +580,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -570,6 +599,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -588,6 +618,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -606,6 +637,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -624,6 +656,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -642,6 +675,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -660,6 +694,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -678,6 +713,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -696,6 +732,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -714,6 +751,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -732,6 +770,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -750,6 +789,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }
@@ -768,6 +808,7 @@ namespace ZuneBible
             if (AboutMenuSelected == true) { AboutMenuSelected = false; }
             if (Reading == false) { Reading = true; }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100) { TextScroll = 100; }

@@ -53,6 +53,7 @@ namespace ZuneBible
             // StreamReader decodes the file as UTF-8 unless it begins with a byte order mark
             // naming another encoding.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Text holds the result of WrapText at MaxLineWidth, while TextFromFile keeps the file
             // contents exactly as read.
@@ -91,6 +92,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -122,6 +124,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -153,6 +156,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -183,6 +187,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -214,6 +219,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -244,6 +250,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -274,6 +281,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -305,6 +313,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -335,6 +344,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -365,6 +375,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -395,6 +406,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -425,6 +437,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -455,6 +468,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -485,6 +499,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -522,6 +537,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -552,6 +568,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -582,6 +599,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -612,6 +630,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -642,6 +661,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -672,6 +692,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -703,6 +724,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -733,6 +755,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -763,6 +786,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -793,6 +817,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -823,6 +848,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -853,6 +879,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -883,6 +910,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -913,6 +941,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -943,6 +972,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -973,6 +1003,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1003,6 +1034,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1033,6 +1065,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1063,6 +1096,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1093,6 +1127,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1123,6 +1158,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1153,6 +1189,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1183,6 +1220,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1213,6 +1251,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1243,6 +1282,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1273,6 +1313,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1304,6 +1345,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 

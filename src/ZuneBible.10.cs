@@ -50,6 +50,7 @@ namespace ZuneBible
             // honours a byte-order mark and otherwise reads UTF-8, so the content files need one
             // of those encodings.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             // Both forms are kept: TextFromFile holds the chapter as read, and Text holds the copy
             // broken to MaxLineWidth for display.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -77,6 +78,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -97,6 +99,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -118,6 +121,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -140,6 +144,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -159,6 +164,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -178,6 +184,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -197,6 +204,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -216,6 +224,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -235,6 +244,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -254,6 +264,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -273,6 +284,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -292,6 +304,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -311,6 +324,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -330,6 +344,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -349,6 +364,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -369,6 +385,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -391,6 +408,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -410,6 +428,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -429,6 +448,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -448,6 +468,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -467,6 +488,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -486,6 +508,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -505,6 +528,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -524,6 +548,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -543,6 +568,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -562,6 +588,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -584,6 +611,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -603,6 +631,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -622,6 +651,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -641,6 +671,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -660,6 +691,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -679,6 +711,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -698,6 +731,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -717,6 +751,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -736,6 +771,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -756,6 +792,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -775,6 +812,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -794,6 +832,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -813,6 +852,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -832,6 +872,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -851,6 +892,7 @@ namespace ZuneBible
             if (!Reading)
                 Reading = true;
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)

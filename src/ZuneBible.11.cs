@@ -38,6 +38,7 @@ namespace ZuneBible
         Reading = true;
       // ReadToEnd loads the whole chapter in one call. The unwrapped copy stays in TextFromFile.
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       // Wrapping has to follow the read and run on every load. Text is what the reading view
       // shows, and it still holds the previous chapter until it is replaced here.
@@ -64,6 +65,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -84,6 +86,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -104,6 +107,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -124,6 +128,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -144,6 +149,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -164,6 +170,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -184,6 +191,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -204,6 +212,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -224,6 +233,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -244,6 +254,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -264,6 +275,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -284,6 +296,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -304,6 +317,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -324,6 +338,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -344,6 +359,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -364,6 +380,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -384,6 +401,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -404,6 +422,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -424,6 +443,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -444,6 +464,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -464,6 +485,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -484,6 +506,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -504,6 +527,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -524,6 +548,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -544,6 +569,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -565,6 +591,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -586,6 +613,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -606,6 +634,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -626,6 +655,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -646,6 +676,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -666,6 +697,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -686,6 +718,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -706,6 +739,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -726,6 +760,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -746,6 +781,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -766,6 +802,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -786,6 +823,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -806,6 +844,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -826,6 +865,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -846,6 +886,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -866,6 +907,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -887,6 +929,7 @@ namespace ZuneBible
       if (!Reading)
         Reading = true;
       TextFromFile = tr.ReadToEnd();
+      tr.Close();
 
       Text = WrapText(TextFromFile, MaxLineWidth);
 

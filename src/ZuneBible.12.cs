@@ -55,6 +55,7 @@ namespace ZuneBible
             // ReadToEnd pulls the whole chapter into one string. An empty file gives an empty
             // string, not null. TextFromFile keeps the unwrapped text.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             // Wrapping to MaxLineWidth happens before the slide change, so the reading screen
             // never shows the previous chapter's lines.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -95,6 +96,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -129,6 +131,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -162,6 +165,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -194,6 +198,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -225,6 +230,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -255,6 +261,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -286,6 +293,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -317,6 +325,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -349,6 +358,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -381,6 +391,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -412,6 +423,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -443,6 +455,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -474,6 +487,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -506,6 +520,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -538,6 +553,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -569,6 +585,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -600,6 +617,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -632,6 +650,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -663,6 +682,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -695,6 +715,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -725,6 +746,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -758,6 +780,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -790,6 +813,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -822,6 +846,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -854,6 +879,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -886,6 +912,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -916,6 +943,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -948,6 +976,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -979,6 +1008,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1010,6 +1040,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1041,6 +1072,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1072,6 +1104,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1104,6 +1137,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1136,6 +1170,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1168,6 +1203,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1199,6 +1235,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1230,6 +1267,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1261,6 +1299,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1292,6 +1331,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1323,6 +1363,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 
@@ -1354,6 +1395,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             this.TextScroll = 235;
 

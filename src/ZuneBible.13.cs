@@ -50,6 +50,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -99,6 +100,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -148,6 +150,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -197,6 +200,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -246,6 +250,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -295,6 +300,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -344,6 +350,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -393,6 +400,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -442,6 +450,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -491,6 +500,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -540,6 +550,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -589,6 +600,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -638,6 +650,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -687,6 +700,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -736,6 +750,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -785,6 +800,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -834,6 +850,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -883,6 +900,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -932,6 +950,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -981,6 +1000,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1030,6 +1050,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1079,6 +1100,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1128,6 +1150,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1177,6 +1200,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1226,6 +1250,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1275,6 +1300,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1324,6 +1350,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1373,6 +1400,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1422,6 +1450,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1471,6 +1500,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1520,6 +1550,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1569,6 +1600,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1618,6 +1650,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1667,6 +1700,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1716,6 +1750,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1765,6 +1800,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1814,6 +1850,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1863,6 +1900,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1912,6 +1950,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1961,6 +2000,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -2010,6 +2050,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -2059,6 +2100,7 @@ namespace ZuneBible
 
             //Read file to end and store into string TextFromFile
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Wrap text to the max line width to better format.
             Text = WrapText(TextFromFile, MaxLineWidth);

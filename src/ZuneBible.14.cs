@@ -46,6 +46,7 @@ namespace ZuneBible
             // path detects the encoding from a byte order mark and otherwise reads UTF-8. An empty
             // file gives an empty string, not null.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             // The wrapped result replaces Text entirely, so nothing of the previous chapter is
             // left. Wrapping uses whatever MaxLineWidth holds at this moment.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -78,6 +79,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f) {
@@ -102,6 +104,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -127,6 +130,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -152,6 +156,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -177,6 +182,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -202,6 +208,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -227,6 +234,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -252,6 +260,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -277,6 +286,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -302,6 +312,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -327,6 +338,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -352,6 +364,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -377,6 +390,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -402,6 +416,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -427,6 +442,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -452,6 +468,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -477,6 +494,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -502,6 +520,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -527,6 +546,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -552,6 +572,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -577,6 +598,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -602,6 +624,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -627,6 +650,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -652,6 +676,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -677,6 +702,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -702,6 +728,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -727,6 +754,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -752,6 +780,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -777,6 +806,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -802,6 +832,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -827,6 +858,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -852,6 +884,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -877,6 +910,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -902,6 +936,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -927,6 +962,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -952,6 +988,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -977,6 +1014,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -1002,6 +1040,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -1027,6 +1066,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -1052,6 +1092,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)
@@ -1077,6 +1118,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd(); 
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
             if (TextScroll <= 100f)

@@ -49,6 +49,7 @@ namespace ZuneBible
             // The whole chapter is read into one string because WrapText needs the complete text
             // to place its line breaks.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             // Only the wrapped result goes into Text, so TextFromFile keeps the raw file and Text
             // holds the version with breaks fitted to MaxLineWidth.
             this.Text = WrapText(TextFromFile, MaxLineWidth);
@@ -83,6 +84,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -107,6 +109,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -131,6 +134,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -155,6 +159,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -179,6 +184,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -203,6 +209,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -227,6 +234,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -255,6 +263,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -279,6 +288,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -303,6 +313,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -327,6 +338,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -351,6 +363,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -375,6 +388,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -399,6 +413,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -423,6 +438,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -447,6 +463,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -471,6 +488,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -495,6 +513,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -519,6 +538,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -543,6 +563,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -567,6 +588,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -591,6 +613,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -615,6 +638,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -639,6 +663,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -663,6 +688,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -687,6 +713,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -711,6 +738,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -735,6 +763,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -759,6 +788,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -783,6 +813,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -807,6 +838,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -831,6 +863,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -855,6 +888,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -879,6 +913,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -903,6 +938,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -927,6 +963,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -951,6 +988,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -975,6 +1013,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -1002,6 +1041,7 @@ namespace ZuneBible
             // As in every handler, the text is read and wrapped before the slide change, so the
             // menu never slides away to reveal the previous chapter.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -1027,6 +1067,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -1052,6 +1093,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             this.Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)

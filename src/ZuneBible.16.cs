@@ -50,6 +50,7 @@ namespace ZuneBible
             // which is then wrapped as is. The unwrapped text stays in TextFromFile beside the
             // wrapped copy in Text.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             // Wrapping runs once per selection, not once per frame, so Text already holds line
             // breaks for MaxLineWidth before anything is drawn.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -87,6 +88,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -116,6 +118,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -145,6 +148,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -174,6 +178,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -203,6 +208,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -233,6 +239,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -263,6 +270,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -293,6 +301,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -328,6 +337,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -358,6 +368,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -388,6 +399,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -418,6 +430,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -448,6 +461,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -478,6 +492,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -508,6 +523,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -538,6 +554,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -572,6 +589,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -602,6 +620,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -632,6 +651,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -662,6 +682,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -692,6 +713,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -722,6 +744,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -752,6 +775,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -782,6 +806,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -812,6 +837,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -842,6 +868,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -872,6 +899,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -902,6 +930,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -932,6 +961,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -962,6 +992,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -992,6 +1023,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -1022,6 +1054,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -1052,6 +1085,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -1082,6 +1116,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -1112,6 +1147,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -1142,6 +1178,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -1172,6 +1209,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -1202,6 +1240,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -1232,6 +1271,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 
@@ -1262,6 +1302,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235f;
 

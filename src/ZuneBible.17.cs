@@ -33,6 +33,7 @@ namespace ZuneBible
 			// Both the raw text and the wrapped text are replaced as a whole, so nothing from the
 			// previously opened chapter stays in either field.
 			TextFromFile = tr.ReadToEnd();
+			tr.Close();
 			// Wrapping is redone from the raw file text each time a chapter is chosen, always
 			// against the current MaxLineWidth.
 			Text = WrapText(TextFromFile, MaxLineWidth);
@@ -64,6 +65,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -89,6 +91,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -113,6 +116,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -138,6 +142,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -162,6 +167,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -187,6 +193,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -211,6 +218,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -236,6 +244,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -261,6 +270,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -286,6 +296,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -311,6 +322,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -336,6 +348,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -361,6 +374,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -386,6 +400,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -411,6 +426,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -436,6 +452,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -461,6 +478,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -486,6 +504,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -511,6 +530,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -536,6 +556,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -561,6 +582,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -586,6 +608,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -611,6 +634,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -636,6 +660,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -661,6 +686,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -686,6 +712,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -711,6 +738,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -736,6 +764,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -761,6 +790,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -786,6 +816,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -811,6 +842,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -836,6 +868,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -861,6 +894,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -886,6 +920,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -911,6 +946,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -936,6 +972,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -961,6 +998,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -986,6 +1024,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -1011,6 +1050,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;
@@ -1036,6 +1076,7 @@ namespace ZuneBible
                 Reading = true;//Turns on the  reading 
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
 
             TextScroll = 235f;

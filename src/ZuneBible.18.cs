@@ -47,6 +47,7 @@ namespace ZuneBible
             // empty string. TextFromFile keeps the raw text and Text holds the version wrapped to
             // MaxLineWidth.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             // Every chapter opens at the same scroll position of 235, not where the previous
             // chapter was left. 100 is the lowest value allowed, so the 235 start passes the check
@@ -83,6 +84,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -112,6 +114,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             // Each newly opened chapter starts again at the 235 scroll position.
             TextScroll = 235.0f;
@@ -141,6 +144,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -170,6 +174,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -199,6 +204,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -227,6 +233,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -256,6 +263,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -284,6 +292,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -313,6 +322,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -341,6 +351,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -376,6 +387,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -405,6 +417,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -433,6 +446,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -462,6 +476,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -490,6 +505,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -523,6 +539,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -551,6 +568,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -579,6 +597,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -607,6 +626,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -635,6 +655,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -663,6 +684,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -691,6 +713,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -719,6 +742,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -747,6 +771,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -776,6 +801,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -804,6 +830,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -832,6 +859,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -860,6 +888,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -888,6 +917,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -916,6 +946,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -944,6 +975,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -972,6 +1004,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -1000,6 +1033,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -1028,6 +1062,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -1056,6 +1091,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -1084,6 +1120,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -1112,6 +1149,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -1140,6 +1178,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -1168,6 +1207,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235.0f;
             if (TextScroll <= 100.0f)
@@ -1197,6 +1237,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             // As in every handler, the chapter opens at scroll position 235, which is above the
             // floor of 100.

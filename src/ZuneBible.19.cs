@@ -58,6 +58,7 @@ namespace ZuneBible
             // is a member of the class, so this reader takes the place of the one left there by
             // the last chapter selection.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrapping happens once per selection, against MaxLineWidth. Text holds the broken
             // lines while the raw file contents stay in TextFromFile.
@@ -101,6 +102,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -139,6 +141,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -177,6 +180,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -215,6 +219,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -253,6 +258,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -291,6 +297,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -329,6 +336,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -367,6 +375,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -405,6 +414,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -443,6 +453,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -481,6 +492,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -519,6 +531,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -557,6 +570,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -595,6 +609,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -633,6 +648,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -671,6 +687,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -709,6 +726,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -747,6 +765,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -785,6 +804,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -823,6 +843,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -861,6 +882,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -899,6 +921,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -942,6 +965,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -981,6 +1005,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1018,6 +1043,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1055,6 +1081,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1092,6 +1119,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1129,6 +1157,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1167,6 +1196,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1205,6 +1235,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1243,6 +1274,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1282,6 +1314,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1319,6 +1352,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1357,6 +1391,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1400,6 +1435,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1439,6 +1475,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1477,6 +1514,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1514,6 +1552,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1551,6 +1590,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1588,6 +1628,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1627,6 +1668,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 

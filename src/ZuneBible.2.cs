@@ -434,6 +434,7 @@ namespace ZuneBible
             // The whole file is read before wrapping, so wrapping always sees the full chapter
             // including its marker tokens.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -476,6 +477,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -517,6 +519,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -559,6 +562,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -599,6 +603,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -639,6 +644,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -680,6 +686,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -720,6 +727,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -760,6 +768,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -800,6 +809,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -841,6 +851,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -881,6 +892,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -922,6 +934,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -962,6 +975,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1002,6 +1016,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1043,6 +1058,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1083,6 +1099,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1123,6 +1140,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1163,6 +1181,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1204,6 +1223,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1244,6 +1264,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1284,6 +1305,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1325,6 +1347,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1366,6 +1389,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1405,6 +1429,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1446,6 +1471,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1486,6 +1512,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1526,6 +1553,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1567,6 +1595,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1608,6 +1637,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1649,6 +1679,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1690,6 +1721,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1730,6 +1762,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1771,6 +1804,7 @@ namespace ZuneBible
             #region Reading the file and The wrap of words per line
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
 
             Text = WrapText(TextFromFile, MaxLineWidth);

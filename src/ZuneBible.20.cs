@@ -40,6 +40,7 @@ private void HoseaChapter8_onSelected(object sender, System.EventArgs e) {
   // Reads the whole chapter into memory in one call. TextFromFile keeps the unwrapped text,
   // separate from the wrapped copy stored in Text.
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   // Must come after the read so that the new chapter is wrapped and not the previous one. Lines
   // are broken at MaxLineWidth so they fit the screen width.
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
@@ -66,6 +67,7 @@ private void HoseaChapter9_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -86,6 +88,7 @@ private void HoseaChapter10_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -106,6 +109,7 @@ private void HoseaChapter11_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -126,6 +130,7 @@ private void HoseaChapter12_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -146,6 +151,7 @@ private void HoseaChapter13_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -166,6 +172,7 @@ private void HoseaChapter14_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -186,6 +193,7 @@ private void JoelChapter1_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -206,6 +214,7 @@ private void JoelChapter2_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -226,6 +235,7 @@ private void JoelChapter3_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -247,6 +257,7 @@ private void AmosChapter1_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -267,6 +278,7 @@ private void AmosChapter2_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -287,6 +299,7 @@ private void AmosChapter3_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -307,6 +320,7 @@ private void AmosChapter4_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -327,6 +341,7 @@ private void AmosChapter5_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -347,6 +362,7 @@ private void AmosChapter6_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -367,6 +383,7 @@ private void AmosChapter7_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -387,6 +404,7 @@ private void AmosChapter8_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -407,6 +425,7 @@ private void AmosChapter9_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -428,6 +447,7 @@ private void ObadiahChapter1_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -449,6 +469,7 @@ private void JonahChapter1_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -469,6 +490,7 @@ private void JonahChapter2_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -489,6 +511,7 @@ private void JonahChapter3_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -509,6 +532,7 @@ private void JonahChapter4_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -530,6 +554,7 @@ private void MicahChapter1_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -550,6 +575,7 @@ private void MicahChapter2_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -570,6 +596,7 @@ private void MicahChapter3_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -590,6 +617,7 @@ private void MicahChapter4_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -610,6 +638,7 @@ private void MicahChapter5_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -630,6 +659,7 @@ private void MicahChapter6_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -650,6 +680,7 @@ private void MicahChapter7_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -671,6 +702,7 @@ private void NahumChapter1_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -691,6 +723,7 @@ private void NahumChapter2_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -711,6 +744,7 @@ private void NahumChapter3_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -732,6 +766,7 @@ private void HabakkukChapter1_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -752,6 +787,7 @@ private void HabakkukChapter2_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -772,6 +808,7 @@ private void HabakkukChapter3_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -793,6 +830,7 @@ private void ZephaniahChapter1_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -813,6 +851,7 @@ private void ZephaniahChapter2_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -833,6 +872,7 @@ private void ZephaniahChapter3_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -854,6 +894,7 @@ private void HaggaiChapter1_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {
@@ -874,6 +915,7 @@ private void HaggaiChapter2_onSelected(object sender, System.EventArgs e) {
     this.Reading = true;
   }
   this.TextFromFile = this.tr.ReadToEnd();
+  this.tr.Close();
   this.Text = this.WrapText(this.TextFromFile, this.MaxLineWidth);
   this.TextScroll = 235f;
   if (this.TextScroll <= 100f) {

@@ -48,6 +48,7 @@ namespace ZuneBible
 				// string. With no encoding argument, StreamReader reads UTF-8 unless the file
 				// starts with a byte order mark for another encoding.
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				// Wrapping happens once here rather than on every draw, so it must come after the
 				// read. TextFromFile keeps the unwrapped text and Text holds the lines sized to
 				// MaxLineWidth.
@@ -87,6 +88,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -119,6 +121,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -151,6 +154,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -183,6 +187,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -215,6 +220,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -247,6 +253,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -279,6 +286,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -311,6 +319,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -343,6 +352,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -375,6 +385,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -407,6 +418,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -439,6 +451,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -471,6 +484,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -503,6 +517,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -535,6 +550,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -567,6 +583,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -599,6 +616,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -631,6 +649,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -663,6 +682,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -695,6 +715,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -727,6 +748,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -759,6 +781,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -791,6 +814,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -823,6 +847,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -855,6 +880,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -887,6 +913,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -919,6 +946,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -951,6 +979,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -983,6 +1012,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1015,6 +1045,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1047,6 +1078,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1079,6 +1111,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1111,6 +1144,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1143,6 +1177,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1175,6 +1210,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1207,6 +1243,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1239,6 +1276,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1271,6 +1309,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1303,6 +1342,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1335,6 +1375,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				
@@ -1367,6 +1408,7 @@ namespace ZuneBible
 		        
 				
 				TextFromFile = tr.ReadToEnd();
+				tr.Close();
 				Text = WrapText(TextFromFile, MaxLineWidth);
 				
 				

@@ -40,6 +40,7 @@ namespace ZuneBible
             // The whole chapter is read in one call. An empty file gives an empty string, not
             // null.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             // Text is replaced outright, so nothing from the previously shown chapter is kept.
             Text = WrapText(TextFromFile, MaxLineWidth);
             // Every chapter starts from the same scroll value, so a new chapter never keeps the
@@ -72,6 +73,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -104,6 +106,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -133,6 +136,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -162,6 +166,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -190,6 +195,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -218,6 +224,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -246,6 +253,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -274,6 +282,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -301,6 +310,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -328,6 +338,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -356,6 +367,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -384,6 +396,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -411,6 +424,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -438,6 +452,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -466,6 +481,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -493,6 +509,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -520,6 +537,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -548,6 +566,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -576,6 +595,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -603,6 +623,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -630,6 +651,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -657,6 +679,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -690,6 +713,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -719,6 +743,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -748,6 +773,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -776,6 +802,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -803,6 +830,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -831,6 +859,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -859,6 +888,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -886,6 +916,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -913,6 +944,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -941,6 +973,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -969,6 +1002,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -996,6 +1030,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -1023,6 +1058,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -1050,6 +1086,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -1077,6 +1114,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -1104,6 +1142,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -1132,6 +1171,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -1160,6 +1200,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -1187,6 +1228,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)
@@ -1215,6 +1257,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= 100)

@@ -50,6 +50,7 @@ namespace ZuneBible
             // Reads the whole chapter into memory at once. TextFromFile keeps the unwrapped text,
             // and Text holds the wrapped copy.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Text is rebuilt from the chapter just read and the current MaxLineWidth. It is not
             // carried over from an earlier chapter.
@@ -89,6 +90,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -121,6 +123,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -153,6 +156,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -185,6 +189,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -217,6 +222,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -249,6 +255,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -281,6 +288,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -320,6 +328,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -352,6 +361,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -384,6 +394,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -416,6 +427,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -448,6 +460,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -480,6 +493,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -512,6 +526,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -544,6 +559,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -576,6 +592,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -609,6 +626,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -641,6 +659,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -673,6 +692,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -705,6 +725,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -737,6 +758,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -769,6 +791,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -801,6 +824,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -841,6 +865,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -873,6 +898,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -905,6 +931,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -937,6 +964,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -969,6 +997,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1001,6 +1030,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1033,6 +1063,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1065,6 +1096,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1097,6 +1129,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1129,6 +1162,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1161,6 +1195,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1193,6 +1228,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1225,6 +1261,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1257,6 +1294,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1289,6 +1327,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1321,6 +1360,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1359,6 +1399,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
@@ -1391,6 +1432,7 @@ namespace ZuneBible
 
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;

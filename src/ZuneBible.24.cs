@@ -45,6 +45,7 @@ namespace ZuneBible
                 // The whole chapter is read in one call. Afterwards the chapter is held twice, raw
                 // in TextFromFile and wrapped in Text.
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 // Wrapping happens once per selection, not every frame. If MaxLineWidth changes
                 // later, Text keeps the old wrapping until another chapter is chosen. The
                 // unwrapped text stays in TextFromFile.
@@ -79,6 +80,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -105,6 +107,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -131,6 +134,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -156,6 +160,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -180,6 +185,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -204,6 +210,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -229,6 +236,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -253,6 +261,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -277,6 +286,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -302,6 +312,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -332,6 +343,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -357,6 +369,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -383,6 +396,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -408,6 +422,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -433,6 +448,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -458,6 +474,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -488,6 +505,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -513,6 +531,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -538,6 +557,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -563,6 +583,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -588,6 +609,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -613,6 +635,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -642,6 +665,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -667,6 +691,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -692,6 +717,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -717,6 +743,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -746,6 +773,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -771,6 +799,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -796,6 +825,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -821,6 +851,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -849,6 +880,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -874,6 +906,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -899,6 +932,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -924,6 +958,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -949,6 +984,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -978,6 +1014,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -1003,6 +1040,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -1028,6 +1066,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -1058,6 +1097,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)
@@ -1083,6 +1123,7 @@ namespace ZuneBible
                     Reading = true;
                 }
                 TextFromFile = tr.ReadToEnd();
+                tr.Close();
                 Text = WrapText(TextFromFile, MaxLineWidth);
                 TextScroll = 235;
                 if (TextScroll <= 100)

@@ -44,6 +44,7 @@ namespace ZuneBible
             // mark and otherwise decodes as UTF-8. An empty file gives an empty string, which is
             // still wrapped and shown.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             // Wrapping runs after the read and before the view switch, so the new chapter's
             // wrapped lines are ready when the text view appears. The unwrapped text stays in
             // TextFromFile.
@@ -77,6 +78,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -103,6 +105,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -128,6 +131,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -154,6 +158,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -180,6 +185,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -206,6 +212,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -231,6 +238,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -257,6 +265,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -283,6 +292,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -308,6 +318,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -334,6 +345,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -359,6 +371,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -385,6 +398,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -411,6 +425,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -437,6 +452,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -463,6 +479,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -489,6 +506,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -515,6 +533,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -540,6 +559,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -566,6 +586,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -592,6 +613,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -618,6 +640,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -644,6 +667,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -669,6 +693,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -694,6 +719,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -720,6 +746,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -746,6 +773,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -772,6 +800,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -797,6 +826,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -823,6 +853,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -849,6 +880,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -874,6 +906,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -900,6 +933,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -925,6 +959,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -950,6 +985,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -976,6 +1012,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -1001,6 +1038,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -1026,6 +1064,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -1052,6 +1091,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -1078,6 +1118,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))
@@ -1105,6 +1146,7 @@ namespace ZuneBible
                 Reading = true;
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = 235;
             if (TextScroll <= (100))

@@ -51,6 +51,7 @@ namespace ZuneBible
             // The whole chapter is read into memory at once. An empty file gives an empty string,
             // not null. StreamReader detects a byte order mark and otherwise reads UTF-8.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrapping has to follow the read and come before the slide change, so the reader is
             // switched in only after Text holds the new chapter fitted to MaxLineWidth.
@@ -92,6 +93,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -125,6 +127,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -158,6 +161,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -191,6 +195,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -224,6 +229,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -257,6 +263,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -290,6 +297,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -323,6 +331,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -356,6 +365,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -389,6 +399,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -422,6 +433,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -455,6 +467,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -494,6 +507,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -527,6 +541,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -560,6 +575,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -593,6 +609,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -626,6 +643,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -659,6 +677,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -692,6 +711,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -725,6 +745,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -758,6 +779,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -793,6 +815,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -826,6 +849,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -859,6 +883,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -892,6 +917,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -925,6 +951,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -958,6 +985,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -991,6 +1019,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1024,6 +1053,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1057,6 +1087,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1090,6 +1121,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1123,6 +1155,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1156,6 +1189,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1189,6 +1223,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1222,6 +1257,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1255,6 +1291,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1288,6 +1325,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1321,6 +1359,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1354,6 +1393,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1392,6 +1432,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 
@@ -1425,6 +1466,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             Text = WrapText(TextFromFile, MaxLineWidth);
 

@@ -47,6 +47,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -91,6 +92,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -132,6 +134,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -172,6 +175,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -212,6 +216,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -252,6 +257,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -292,6 +298,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -332,6 +339,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -371,6 +379,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -410,6 +419,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -450,6 +460,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -489,6 +500,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -528,6 +540,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -567,6 +580,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -606,6 +620,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -645,6 +660,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -684,6 +700,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -723,6 +740,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -762,6 +780,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -801,6 +820,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -840,6 +860,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -879,6 +900,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -918,6 +940,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -957,6 +980,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -996,6 +1020,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1035,6 +1060,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1074,6 +1100,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1114,6 +1141,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1154,6 +1182,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1193,6 +1222,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1232,6 +1262,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1271,6 +1302,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1310,6 +1342,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1349,6 +1382,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1394,6 +1428,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1438,6 +1473,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1477,6 +1513,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1517,6 +1554,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1557,6 +1595,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1596,6 +1635,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1635,6 +1675,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1675,6 +1716,7 @@ namespace ZuneBible
 
             // Read the rest of the file
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // Wrap the text
             Text = WrapText(TextFromFile, MaxLineWidth);

@@ -39,6 +39,7 @@ namespace ZuneBible
             // The reader is new, so ReadToEnd returns the whole file from its start. An empty file
             // gives an empty string, which still goes through wrapping and the slide.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             // TextFromFile keeps the unwrapped copy, and Text holds that same text wrapped to
             // MaxLineWidth. Both are replaced on every selection.
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -74,6 +75,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -101,6 +103,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -128,6 +131,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -155,6 +159,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -182,6 +187,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -209,6 +215,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -236,6 +243,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -263,6 +271,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -290,6 +299,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -317,6 +327,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -344,6 +355,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -371,6 +383,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -398,6 +411,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -425,6 +439,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -452,6 +467,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -479,6 +495,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -506,6 +523,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -533,6 +551,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -560,6 +579,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -587,6 +607,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -614,6 +635,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -641,6 +663,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -668,6 +691,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -695,6 +719,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -722,6 +747,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -751,6 +777,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -778,6 +805,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -805,6 +833,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -832,6 +861,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -859,6 +889,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -886,6 +917,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -913,6 +945,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -940,6 +973,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -967,6 +1001,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -994,6 +1029,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -1021,6 +1057,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -1048,6 +1085,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -1075,6 +1113,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -1102,6 +1141,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)
@@ -1129,6 +1169,7 @@ namespace ZuneBible
                 Reading = true;
             }
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             TextScroll = (235);
             if (TextScroll <= 100)

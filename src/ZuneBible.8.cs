@@ -43,6 +43,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -82,6 +83,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -116,6 +118,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -150,6 +153,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -184,6 +188,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -218,6 +223,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -252,6 +258,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -286,6 +293,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -320,6 +328,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -354,6 +363,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -388,6 +398,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -425,6 +436,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -459,6 +471,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -493,6 +506,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -527,6 +541,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -561,6 +576,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -595,6 +611,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -629,6 +646,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -663,6 +681,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -697,6 +716,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -731,6 +751,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -765,6 +786,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -798,6 +820,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -832,6 +855,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -866,6 +890,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -900,6 +925,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -934,6 +960,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -968,6 +995,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1002,6 +1030,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1036,6 +1065,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1069,6 +1099,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1103,6 +1134,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1136,6 +1168,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1170,6 +1203,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1203,6 +1237,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1237,6 +1272,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1271,6 +1307,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1305,6 +1342,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1339,6 +1377,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1373,6 +1412,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);
@@ -1409,6 +1449,7 @@ namespace ZuneBible
             }
             //Gets file text in an understandable form
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             //Output of the text, completely wrapped
             Text = WrapText(TextFromFile, MaxLineWidth);

@@ -46,6 +46,7 @@ namespace ZuneBible
             // Reading mode is already switched on at this point. A failure while reading still
             // leaves Reading true with the previous chapter's text.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
 
             // TextFromFile keeps the file's contents as read. Text holds the copy wrapped to
             // MaxLineWidth, so a width change can rewrap without reopening the file.

@@ -45,6 +45,7 @@ namespace ZuneBible
             // The whole chapter is read at once and wrapped to MaxLineWidth before it is shown.
             // Text therefore always holds the wrapped form that Draw renders at y = TextScroll.
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -80,6 +81,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -112,6 +114,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -144,6 +147,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -174,6 +178,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -203,6 +208,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -232,6 +238,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -261,6 +268,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -290,6 +298,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -319,6 +328,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -348,6 +358,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -377,6 +388,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -406,6 +418,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -435,6 +448,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -464,6 +478,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -493,6 +508,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -522,6 +538,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -551,6 +568,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -580,6 +598,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -609,6 +628,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -638,6 +658,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -667,6 +688,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -696,6 +718,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -725,6 +748,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -754,6 +778,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;
@@ -783,6 +808,7 @@ namespace ZuneBible
             }
 
             TextFromFile = tr.ReadToEnd();
+            tr.Close();
             Text = WrapText(TextFromFile, MaxLineWidth);
             //Scroll Text to View Beginning of New Verse
             TextScroll = 235f;

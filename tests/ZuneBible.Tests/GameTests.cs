@@ -152,6 +152,8 @@ namespace ZuneBible.Tests
             Assert.True(Field<bool>("Reading"));
             Assert.False(Field<bool>("AboutMenuSelected"));
             Assert.Equal(235f, Field<float>("TextScroll"));
+            // The chapter file is closed once it has been read.
+            Assert.False(((StreamReader)Field<TextReader>("tr")).BaseStream.CanRead);
             Assert.NotEqual(SlideStatus.Out, blade.BladeSlideStatus);
             game.RunOneFrame();
             Assert.Equal("Scroll", blade.BladeInSetup.MiddleButtonText);
