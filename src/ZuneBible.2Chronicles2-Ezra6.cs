@@ -24,12 +24,12 @@ namespace ZuneBible
         {
             // Path.Combine resolves Location under the title's install folder. If Location were
             // rooted, Path.Combine would return it unchanged, so chapter paths must stay relative.
-            string str = Path.Combine(StorageContainer.TitleLocation, Location);
+            string path = Path.Combine(StorageContainer.TitleLocation, Location);
 
             // The file is opened before any state changes. If it is missing, StreamReader throws
             // here, and the about screen, reading flag, text and scroll all stay as they were. The
             // reader is kept in the field tr and replaced on each selection.
-            tr = new StreamReader(str);
+            tr = new StreamReader(path);
 
             // Choosing a chapter from the about screen leaves it, so the about screen and the text
             // are never both selected.

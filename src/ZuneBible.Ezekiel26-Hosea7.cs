@@ -30,14 +30,14 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 26
             #region Read Text
-            string EzekielChapter26 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 26.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 26.txt");
 
             // The reader is opened before any state changes. If the file is absent, the
             // StreamReader constructor throws FileNotFoundException and the about flag, the
             // reading flag, the text and the scroll position all keep their previous values. The
             // file must sit under Content\ZuneBible\Ezekiel in the title folder and be named
             // exactly "Ezekiel Chapter 26.txt".
-            tr = new StreamReader(EzekielChapter26);
+            tr = new StreamReader(path);
             #endregion
 
             // Choosing a chapter while the about view is showing closes it, so the about view and
@@ -86,9 +86,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 27
             #region Read Text
-            string EzekielChapter27 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 27.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 27.txt");
 
-            tr = new StreamReader(EzekielChapter27);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -125,9 +125,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 28
             #region Read Text
-            string EzekielChapter28 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 28.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 28.txt");
 
-            tr = new StreamReader(EzekielChapter28);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -164,9 +164,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 29
             #region Read Text
-            string EzekielChapter29 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 29.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 29.txt");
 
-            tr = new StreamReader(EzekielChapter29);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -203,9 +203,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 30
             #region Read Text
-            string EzekielChapter30 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 30.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 30.txt");
 
-            tr = new StreamReader(EzekielChapter30);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -242,9 +242,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 31
             #region Read Text
-            string EzekielChapter31 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 31.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 31.txt");
 
-            tr = new StreamReader(EzekielChapter31);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -281,9 +281,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 32
             #region Read Text
-            string EzekielChapter32 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 32.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 32.txt");
 
-            tr = new StreamReader(EzekielChapter32);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -320,9 +320,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 33
             #region Read Text
-            string EzekielChapter33 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 33.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 33.txt");
 
-            tr = new StreamReader(EzekielChapter33);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -359,9 +359,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 34
             #region Read Text
-            string EzekielChapter34 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 34.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 34.txt");
 
-            tr = new StreamReader(EzekielChapter34);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -398,9 +398,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 35
             #region Read Text
-            string EzekielChapter35 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 35.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 35.txt");
 
-            tr = new StreamReader(EzekielChapter35);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -437,9 +437,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 36
             #region Read Text
-            string EzekielChapter36 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 36.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 36.txt");
 
-            tr = new StreamReader(EzekielChapter36);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -476,9 +476,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 37
             #region Read Text
-            string EzekielChapter37 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 37.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 37.txt");
 
-            tr = new StreamReader(EzekielChapter37);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -515,9 +515,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 38
             #region Read Text
-            string EzekielChapter38 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 38.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 38.txt");
 
-            tr = new StreamReader(EzekielChapter38);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -554,9 +554,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 39
             #region Read Text
-            string EzekielChapter39 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 39.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 39.txt");
 
-            tr = new StreamReader(EzekielChapter39);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -593,9 +593,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 40
             #region Read Text
-            string EzekielChapter40 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 40.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 40.txt");
 
-            tr = new StreamReader(EzekielChapter40);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -632,9 +632,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 41
             #region Read Text
-            string EzekielChapter41 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 41.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 41.txt");
 
-            tr = new StreamReader(EzekielChapter41);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -671,9 +671,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 42
             #region Read Text
-            string EzekielChapter42 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 42.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 42.txt");
 
-            tr = new StreamReader(EzekielChapter42);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -710,9 +710,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 43
             #region Read Text
-            string EzekielChapter43 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 43.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 43.txt");
 
-            tr = new StreamReader(EzekielChapter43);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -749,9 +749,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 44
             #region Read Text
-            string EzekielChapter44 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 44.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 44.txt");
 
-            tr = new StreamReader(EzekielChapter44);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -788,9 +788,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 45
             #region Read Text
-            string EzekielChapter45 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 45.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 45.txt");
 
-            tr = new StreamReader(EzekielChapter45);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -827,9 +827,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 46
             #region Read Text
-            string EzekielChapter46 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 46.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 46.txt");
 
-            tr = new StreamReader(EzekielChapter46);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -866,9 +866,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 47
             #region Read Text
-            string EzekielChapter47 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 47.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 47.txt");
 
-            tr = new StreamReader(EzekielChapter47);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -905,9 +905,9 @@ namespace ZuneBible
         {
             //Read the Book of Ezekiel, Chapter 48
             #region Read Text
-            string EzekielChapter48 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 48.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ezekiel\\Ezekiel Chapter 48.txt");
 
-            tr = new StreamReader(EzekielChapter48);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -947,11 +947,11 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 1
             #region Read Text
-            string DanielChapter1 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 1.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 1.txt");
 
             // The constructor throws if the file is absent, and nothing else in this handler has
             // run by then.
-            tr = new StreamReader(DanielChapter1);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -989,9 +989,9 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 2
             #region Read Text
-            string DanielChapter2 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 2.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 2.txt");
 
-            tr = new StreamReader(DanielChapter2);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1027,9 +1027,9 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 3
             #region Read Text
-            string DanielChapter3 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 3.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 3.txt");
 
-            tr = new StreamReader(DanielChapter3);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1065,9 +1065,9 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 4
             #region Read Text
-            string DanielChapter4 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 4.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 4.txt");
 
-            tr = new StreamReader(DanielChapter4);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1103,9 +1103,9 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 5
             #region Read Text
-            string DanielChapter5 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 5.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 5.txt");
 
-            tr = new StreamReader(DanielChapter5);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1141,9 +1141,9 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 6
             #region Read Text
-            string DanielChapter6 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 6.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 6.txt");
 
-            tr = new StreamReader(DanielChapter6);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1180,9 +1180,9 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 7
             #region Read Text
-            string DanielChapter7 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 7.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 7.txt");
 
-            tr = new StreamReader(DanielChapter7);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1219,9 +1219,9 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 8
             #region Read Text
-            string DanielChapter8 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 8.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 8.txt");
 
-            tr = new StreamReader(DanielChapter8);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1258,9 +1258,9 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 9
             #region Read Text
-            string DanielChapter9 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 9.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 9.txt");
 
-            tr = new StreamReader(DanielChapter9);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1298,9 +1298,9 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 10
             #region Read Text
-            string DanielChapter10 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 10.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 10.txt");
 
-            tr = new StreamReader(DanielChapter10);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1336,9 +1336,9 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 11
             #region Read Text
-            string DanielChapter11 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 11.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 11.txt");
 
-            tr = new StreamReader(DanielChapter11);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1375,9 +1375,9 @@ namespace ZuneBible
         {
             //Read the Book of Daniel, Chapter 12
             #region Read Text
-            string DanielChapter12 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 12.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Daniel\\Daniel Chapter 12.txt");
 
-            tr = new StreamReader(DanielChapter12);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1417,11 +1417,11 @@ namespace ZuneBible
         {
             //Read the Book of Hosea, Chapter 1
             #region Read Text
-            string HoseaChapter1 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 1.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 1.txt");
 
             // A missing file throws here, before the about view is closed or the reading flag is
             // set.
-            tr = new StreamReader(HoseaChapter1);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1459,9 +1459,9 @@ namespace ZuneBible
         {
             //Read the Book of Hosea, Chapter 2
             #region Read Text
-            string HoseaChapter2 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 2.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 2.txt");
 
-            tr = new StreamReader(HoseaChapter2);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1498,9 +1498,9 @@ namespace ZuneBible
         {
             //Read the Book of Hosea, Chapter 3
             #region Read Text
-            string HoseaChapter3 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 3.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 3.txt");
 
-            tr = new StreamReader(HoseaChapter3);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1536,9 +1536,9 @@ namespace ZuneBible
         {
             //Read the Book of Hosea, Chapter 4
             #region Read Text
-            string HoseaChapter4 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 4.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 4.txt");
 
-            tr = new StreamReader(HoseaChapter4);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1574,9 +1574,9 @@ namespace ZuneBible
         {
             //Read the Book of Hosea, Chapter 5
             #region Read Text
-            string HoseaChapter5 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 5.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 5.txt");
 
-            tr = new StreamReader(HoseaChapter5);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1612,9 +1612,9 @@ namespace ZuneBible
         {
             //Read the Book of Hosea, Chapter 6
             #region Read Text
-            string HoseaChapter6 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 6.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 6.txt");
 
-            tr = new StreamReader(HoseaChapter6);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)
@@ -1652,9 +1652,9 @@ namespace ZuneBible
         {
             //Read the Book of Hosea, Chapter 7
             #region Read Text
-            string HoseaChapter7 = (Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 7.txt"));
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 7.txt");
 
-            tr = new StreamReader(HoseaChapter7);
+            tr = new StreamReader(path);
             #endregion
 
             if (AboutMenuSelected == true)

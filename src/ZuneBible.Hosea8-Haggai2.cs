@@ -7,7 +7,6 @@ using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 using Microsoft.Xna.Framework.Storage;
 using System.IO;
-using ZuneBible;
 
 namespace ZuneBible
 {
@@ -24,11 +23,11 @@ private void HoseaChapter8_onSelected(object sender, System.EventArgs e) {
   // TitleLocation is the folder the title runs from, so the result is a full path into the bundled
   // content. The relative part must match the content folder and file name exactly, including
   // spaces and the chapter number, or the reader below cannot open it.
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 8.txt");
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 8.txt");
   // The reader is opened before any state changes. If the file is missing, the constructor throws,
   // and the flags, text and scroll position keep the values they had for the previously shown
   // chapter.
-  this.tr = new System.IO.StreamReader(str);
+  this.tr = new System.IO.StreamReader(path);
   // Closes the about screen. The result is the same whether or not it was showing.
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
@@ -58,8 +57,8 @@ private void HoseaChapter8_onSelected(object sender, System.EventArgs e) {
 /// Opens Hosea chapter 9, using the same steps and order as the chapter 8 handler.
 /// </summary>
 private void HoseaChapter9_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 9.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 9.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -79,8 +78,8 @@ private void HoseaChapter9_onSelected(object sender, System.EventArgs e) {
 /// Opens Hosea chapter 10, using the same steps and order as the chapter 8 handler.
 /// </summary>
 private void HoseaChapter10_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 10.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 10.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -100,8 +99,8 @@ private void HoseaChapter10_onSelected(object sender, System.EventArgs e) {
 /// Opens Hosea chapter 11, using the same steps and order as the chapter 8 handler.
 /// </summary>
 private void HoseaChapter11_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 11.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 11.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -121,8 +120,8 @@ private void HoseaChapter11_onSelected(object sender, System.EventArgs e) {
 /// Opens Hosea chapter 12, using the same steps and order as the chapter 8 handler.
 /// </summary>
 private void HoseaChapter12_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 12.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 12.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -142,8 +141,8 @@ private void HoseaChapter12_onSelected(object sender, System.EventArgs e) {
 /// Opens Hosea chapter 13, using the same steps and order as the chapter 8 handler.
 /// </summary>
 private void HoseaChapter13_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 13.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 13.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -163,8 +162,8 @@ private void HoseaChapter13_onSelected(object sender, System.EventArgs e) {
 /// Opens Hosea chapter 14, using the same steps and order as the chapter 8 handler.
 /// </summary>
 private void HoseaChapter14_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 14.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Hosea\\Hosea Chapter 14.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -184,8 +183,8 @@ private void HoseaChapter14_onSelected(object sender, System.EventArgs e) {
 /// Opens Joel chapter 1. Only the book folder and file name differ from the Hosea handlers.
 /// </summary>
 private void JoelChapter1_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Joel\\Joel Chapter 1.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Joel\\Joel Chapter 1.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -205,8 +204,8 @@ private void JoelChapter1_onSelected(object sender, System.EventArgs e) {
 /// Opens Joel chapter 2, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void JoelChapter2_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Joel\\Joel Chapter 2.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Joel\\Joel Chapter 2.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -226,8 +225,8 @@ private void JoelChapter2_onSelected(object sender, System.EventArgs e) {
 /// Opens Joel chapter 3, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void JoelChapter3_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Joel\\Joel Chapter 3.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Joel\\Joel Chapter 3.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -248,8 +247,8 @@ private void JoelChapter3_onSelected(object sender, System.EventArgs e) {
 /// chapter 8 handler.
 /// </summary>
 private void AmosChapter1_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 1.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 1.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -269,8 +268,8 @@ private void AmosChapter1_onSelected(object sender, System.EventArgs e) {
 /// Opens Amos chapter 2, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void AmosChapter2_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 2.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 2.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -290,8 +289,8 @@ private void AmosChapter2_onSelected(object sender, System.EventArgs e) {
 /// Opens Amos chapter 3, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void AmosChapter3_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 3.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 3.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -311,8 +310,8 @@ private void AmosChapter3_onSelected(object sender, System.EventArgs e) {
 /// Opens Amos chapter 4, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void AmosChapter4_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 4.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 4.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -332,8 +331,8 @@ private void AmosChapter4_onSelected(object sender, System.EventArgs e) {
 /// Opens Amos chapter 5, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void AmosChapter5_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 5.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 5.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -353,8 +352,8 @@ private void AmosChapter5_onSelected(object sender, System.EventArgs e) {
 /// Opens Amos chapter 6, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void AmosChapter6_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 6.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 6.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -374,8 +373,8 @@ private void AmosChapter6_onSelected(object sender, System.EventArgs e) {
 /// Opens Amos chapter 7, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void AmosChapter7_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 7.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 7.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -395,8 +394,8 @@ private void AmosChapter7_onSelected(object sender, System.EventArgs e) {
 /// Opens Amos chapter 8, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void AmosChapter8_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 8.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 8.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -416,8 +415,8 @@ private void AmosChapter8_onSelected(object sender, System.EventArgs e) {
 /// Opens Amos chapter 9, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void AmosChapter9_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 9.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Amos\\Amos Chapter 9.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -438,8 +437,8 @@ private void AmosChapter9_onSelected(object sender, System.EventArgs e) {
 /// chapter 8 handler.
 /// </summary>
 private void ObadiahChapter1_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Obadiah\\Obadiah Chapter 1.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Obadiah\\Obadiah Chapter 1.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -460,8 +459,8 @@ private void ObadiahChapter1_onSelected(object sender, System.EventArgs e) {
 /// chapter 8 handler.
 /// </summary>
 private void JonahChapter1_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Jonah\\Jonah Chapter 1.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Jonah\\Jonah Chapter 1.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -481,8 +480,8 @@ private void JonahChapter1_onSelected(object sender, System.EventArgs e) {
 /// Opens Jonah chapter 2, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void JonahChapter2_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Jonah\\Jonah Chapter 2.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Jonah\\Jonah Chapter 2.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -502,8 +501,8 @@ private void JonahChapter2_onSelected(object sender, System.EventArgs e) {
 /// Opens Jonah chapter 3, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void JonahChapter3_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Jonah\\Jonah Chapter 3.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Jonah\\Jonah Chapter 3.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -523,8 +522,8 @@ private void JonahChapter3_onSelected(object sender, System.EventArgs e) {
 /// Opens Jonah chapter 4, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void JonahChapter4_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Jonah\\Jonah Chapter 4.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Jonah\\Jonah Chapter 4.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -545,8 +544,8 @@ private void JonahChapter4_onSelected(object sender, System.EventArgs e) {
 /// chapter 8 handler.
 /// </summary>
 private void MicahChapter1_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 1.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 1.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -566,8 +565,8 @@ private void MicahChapter1_onSelected(object sender, System.EventArgs e) {
 /// Opens Micah chapter 2, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void MicahChapter2_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 2.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 2.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -587,8 +586,8 @@ private void MicahChapter2_onSelected(object sender, System.EventArgs e) {
 /// Opens Micah chapter 3, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void MicahChapter3_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 3.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 3.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -608,8 +607,8 @@ private void MicahChapter3_onSelected(object sender, System.EventArgs e) {
 /// Opens Micah chapter 4, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void MicahChapter4_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 4.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 4.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -629,8 +628,8 @@ private void MicahChapter4_onSelected(object sender, System.EventArgs e) {
 /// Opens Micah chapter 5, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void MicahChapter5_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 5.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 5.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -650,8 +649,8 @@ private void MicahChapter5_onSelected(object sender, System.EventArgs e) {
 /// Opens Micah chapter 6, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void MicahChapter6_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 6.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 6.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -671,8 +670,8 @@ private void MicahChapter6_onSelected(object sender, System.EventArgs e) {
 /// Opens Micah chapter 7, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void MicahChapter7_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 7.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Micah\\Micah Chapter 7.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -693,8 +692,8 @@ private void MicahChapter7_onSelected(object sender, System.EventArgs e) {
 /// chapter 8 handler.
 /// </summary>
 private void NahumChapter1_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Nahum\\Nahum Chapter 1.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Nahum\\Nahum Chapter 1.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -714,8 +713,8 @@ private void NahumChapter1_onSelected(object sender, System.EventArgs e) {
 /// Opens Nahum chapter 2, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void NahumChapter2_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Nahum\\Nahum Chapter 2.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Nahum\\Nahum Chapter 2.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -735,8 +734,8 @@ private void NahumChapter2_onSelected(object sender, System.EventArgs e) {
 /// Opens Nahum chapter 3, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void NahumChapter3_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Nahum\\Nahum Chapter 3.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Nahum\\Nahum Chapter 3.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -757,8 +756,8 @@ private void NahumChapter3_onSelected(object sender, System.EventArgs e) {
 /// Hosea chapter 8 handler.
 /// </summary>
 private void HabakkukChapter1_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Habakkuk\\Habakkuk Chapter 1.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Habakkuk\\Habakkuk Chapter 1.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -778,8 +777,8 @@ private void HabakkukChapter1_onSelected(object sender, System.EventArgs e) {
 /// Opens Habakkuk chapter 2, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void HabakkukChapter2_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Habakkuk\\Habakkuk Chapter 2.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Habakkuk\\Habakkuk Chapter 2.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -799,8 +798,8 @@ private void HabakkukChapter2_onSelected(object sender, System.EventArgs e) {
 /// Opens Habakkuk chapter 3, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void HabakkukChapter3_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Habakkuk\\Habakkuk Chapter 3.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Habakkuk\\Habakkuk Chapter 3.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -821,8 +820,8 @@ private void HabakkukChapter3_onSelected(object sender, System.EventArgs e) {
 /// Hosea chapter 8 handler.
 /// </summary>
 private void ZephaniahChapter1_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Zephaniah\\Zephaniah Chapter 1.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Zephaniah\\Zephaniah Chapter 1.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -842,8 +841,8 @@ private void ZephaniahChapter1_onSelected(object sender, System.EventArgs e) {
 /// Opens Zephaniah chapter 2, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void ZephaniahChapter2_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Zephaniah\\Zephaniah Chapter 2.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Zephaniah\\Zephaniah Chapter 2.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -863,8 +862,8 @@ private void ZephaniahChapter2_onSelected(object sender, System.EventArgs e) {
 /// Opens Zephaniah chapter 3, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void ZephaniahChapter3_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Zephaniah\\Zephaniah Chapter 3.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Zephaniah\\Zephaniah Chapter 3.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -885,8 +884,8 @@ private void ZephaniahChapter3_onSelected(object sender, System.EventArgs e) {
 /// chapter 8 handler.
 /// </summary>
 private void HaggaiChapter1_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Haggai\\Haggai Chapter 1.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Haggai\\Haggai Chapter 1.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }
@@ -906,8 +905,8 @@ private void HaggaiChapter1_onSelected(object sender, System.EventArgs e) {
 /// Opens Haggai chapter 2, using the same steps and order as the Hosea chapter 8 handler.
 /// </summary>
 private void HaggaiChapter2_onSelected(object sender, System.EventArgs e) {
-  string str = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Haggai\\Haggai Chapter 2.txt");
-  this.tr = new System.IO.StreamReader(str);
+  string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Haggai\\Haggai Chapter 2.txt");
+  this.tr = new System.IO.StreamReader(path);
   if (this.AboutMenuSelected) {
     this.AboutMenuSelected = false;
   }

@@ -24,11 +24,11 @@ namespace ZuneBible
             // The relative part uses backslashes and must match the content file name exactly,
             // including the spaces and the number. For example, 25 gives
             // "Content\ZuneBible\Isaiah\Isaiah Chapter 25.txt".
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 25.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 25.txt");
             // The reader is opened before any state is touched. If the file is missing, the
             // constructor throws and AboutMenuSelected, Reading and the previous chapter's text
             // all keep their old values. The new reader replaces whatever tr referred to before.
-            tr = new StreamReader(p);
+            tr = new StreamReader(path);
             // The flags change only after the file has opened. A failure in ReadToEnd below would
             // therefore leave the about screen closed and reading mode on while Text still holds
             // the previous chapter.
@@ -58,8 +58,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter26_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 26.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 26.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -76,8 +76,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter27_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 27.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 27.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -94,8 +94,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter28_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 28.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 28.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -112,8 +112,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter29_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 29.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 29.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -130,8 +130,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter30_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 30.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 30.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -148,8 +148,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter31_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 31.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 31.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -166,8 +166,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter32_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 32.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 32.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -184,8 +184,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter33_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 33.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 33.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -202,8 +202,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter34_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 34.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 34.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -220,8 +220,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter35_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 35.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 35.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -238,8 +238,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter36_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 36.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 36.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -256,8 +256,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter37_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 37.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 37.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -274,8 +274,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter38_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 38.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 38.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -292,8 +292,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter39_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 39.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 39.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -310,8 +310,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter40_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 40.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 40.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -328,8 +328,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter41_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 41.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 41.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -346,8 +346,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter42_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 42.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 42.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -364,8 +364,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter43_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 43.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 43.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -382,8 +382,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter44_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 44.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 44.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -400,8 +400,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter45_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 45.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 45.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -418,8 +418,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter46_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 46.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 46.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -436,8 +436,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter47_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 47.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 47.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -454,8 +454,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter48_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 48.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 48.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -472,8 +472,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter49_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 49.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 49.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -490,8 +490,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter50_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 50.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 50.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -508,8 +508,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter51_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 51.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 51.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -526,8 +526,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter52_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 52.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 52.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -544,8 +544,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter53_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 53.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 53.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -562,8 +562,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter54_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 54.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 54.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -580,8 +580,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter55_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 55.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 55.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -598,8 +598,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter56_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 56.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 56.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -616,8 +616,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter57_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 57.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 57.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -634,8 +634,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter58_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 58.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 58.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
             TextFromFile = tr.ReadToEnd();
@@ -651,8 +651,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter59_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 59.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 59.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -669,8 +669,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter60_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 60.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 60.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -687,8 +687,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter61_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 61.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 61.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -705,8 +705,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter62_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 62.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 62.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -723,8 +723,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter63_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 63.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 63.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -741,8 +741,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter64_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 64.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 64.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -759,8 +759,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter65_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 65.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 65.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 
@@ -778,8 +778,8 @@ namespace ZuneBible
         /// </summary>
         private void IsaiahChapter66_onSelected(object sender, System.EventArgs e)
         {
-            string p = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 66.txt");
-            tr = new StreamReader(p);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Isaiah\Isaiah Chapter 66.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected) AboutMenuSelected = false;
             if (Reading == false) Reading = true;
 

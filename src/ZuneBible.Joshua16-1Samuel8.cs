@@ -26,13 +26,13 @@ namespace ZuneBible
             // the deployed content and not the working directory. The file must be named "<Book>
             // Chapter <n>.txt" inside a folder named after the book, with the backslash separators
             // written into the string.
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 16.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 16.txt");
 
             // The reader is opened before any state changes. If the file is absent, the
             // constructor throws FileNotFoundException, and the about view and reading flags keep
             // their earlier values. This constructor detects a byte order mark and otherwise reads
             // the text as UTF-8.
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             // After this step and the next one, the about view is always off and reading mode is
             // always on, whatever they were before. The tests only skip writes that would not
@@ -73,9 +73,9 @@ namespace ZuneBible
         /// </summary>
         private void JoshuaChapter17_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 17.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 17.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -104,9 +104,9 @@ namespace ZuneBible
         /// </summary>
         private void JoshuaChapter18_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 18.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 18.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -135,9 +135,9 @@ namespace ZuneBible
         /// </summary>
         private void JoshuaChapter19_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 19.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 19.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -166,9 +166,9 @@ namespace ZuneBible
         /// </summary>
         private void JoshuaChapter20_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 20.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 20.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -197,9 +197,9 @@ namespace ZuneBible
         /// </summary>
         private void JoshuaChapter21_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 21.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 21.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -228,9 +228,9 @@ namespace ZuneBible
         /// </summary>
         private void JoshuaChapter22_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 22.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 22.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -259,9 +259,9 @@ namespace ZuneBible
         /// </summary>
         private void JoshuaChapter23_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 23.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 23.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -290,9 +290,9 @@ namespace ZuneBible
         /// </summary>
         private void JoshuaChapter24_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 24.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Joshua\\Joshua Chapter 24.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -324,9 +324,9 @@ namespace ZuneBible
         {
             // Both the folder and the file name carry the book name, so a renamed book folder
             // needs every Judges path changed with it.
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 1.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 1.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -355,9 +355,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter2_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 2.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 2.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -386,9 +386,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter3_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 3.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 3.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -417,9 +417,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter4_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 4.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 4.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -448,9 +448,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter5_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 5.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 5.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -479,9 +479,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter6_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 6.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 6.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -510,9 +510,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter7_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 7.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 7.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -541,9 +541,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter8_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 8.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 8.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -572,9 +572,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter9_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 9.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 9.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -603,9 +603,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter10_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 10.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 10.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -634,9 +634,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter11_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 11.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 11.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -665,9 +665,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter12_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 12.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 12.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -696,9 +696,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter13_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 13.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 13.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -727,9 +727,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter14_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 14.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 14.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -758,9 +758,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter15_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 15.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 15.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -789,9 +789,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter16_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 16.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 16.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -820,9 +820,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter17_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 17.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 17.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -851,9 +851,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter18_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 18.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 18.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -882,9 +882,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter19_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 19.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 19.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -913,9 +913,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter20_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 20.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 20.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -944,9 +944,9 @@ namespace ZuneBible
         /// </summary>
         private void JudgesChapter21_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 21.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Judges\\Judges Chapter 21.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -975,9 +975,9 @@ namespace ZuneBible
         /// </summary>
         private void RuthChapter1_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ruth\\Ruth Chapter 1.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ruth\\Ruth Chapter 1.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -1006,9 +1006,9 @@ namespace ZuneBible
         /// </summary>
         private void RuthChapter2_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ruth\\Ruth Chapter 2.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ruth\\Ruth Chapter 2.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -1037,9 +1037,9 @@ namespace ZuneBible
         /// </summary>
         private void RuthChapter3_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ruth\\Ruth Chapter 3.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ruth\\Ruth Chapter 3.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -1068,9 +1068,9 @@ namespace ZuneBible
         /// </summary>
         private void RuthChapter4_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ruth\\Ruth Chapter 4.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Ruth\\Ruth Chapter 4.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -1102,9 +1102,9 @@ namespace ZuneBible
             // The folder and the file name both use the _1Samuel spelling, matching the handler
             // name, so the installed content must keep that underscore form for the file to be
             // found.
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 1.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 1.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -1133,9 +1133,9 @@ namespace ZuneBible
         /// </summary>
         private void _1SamuelChapter2_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 2.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 2.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -1164,9 +1164,9 @@ namespace ZuneBible
         /// </summary>
         private void _1SamuelChapter3_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 3.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 3.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -1195,9 +1195,9 @@ namespace ZuneBible
         /// </summary>
         private void _1SamuelChapter4_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 4.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 4.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -1226,9 +1226,9 @@ namespace ZuneBible
         /// </summary>
         private void _1SamuelChapter5_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 5.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 5.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -1257,9 +1257,9 @@ namespace ZuneBible
         /// </summary>
         private void _1SamuelChapter6_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 6.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 6.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -1288,9 +1288,9 @@ namespace ZuneBible
         /// </summary>
         private void _1SamuelChapter7_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 7.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 7.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {
@@ -1319,9 +1319,9 @@ namespace ZuneBible
         /// </summary>
         private void _1SamuelChapter8_onSelected(object sender, EventArgs e)
         {
-            string fl = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 8.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Samuel\\_1Samuel Chapter 8.txt");
 
-            this.tr = new StreamReader(fl);
+            this.tr = new StreamReader(path);
 
             if (AboutMenuSelected)
             {

@@ -52,7 +52,7 @@ namespace ZuneBible
                                     // setter.
                                     Audio.CurrentIndex = Convert.ToInt32(value);
                                 }
-                                catch { Audio.CurrentIndex = Convert.ToInt32(0); }
+                                catch { Audio.CurrentIndex = 0; }
                             }
                             else if (line == "SettingAutoScroll")
                             {
@@ -60,7 +60,7 @@ namespace ZuneBible
                                 {
                                     AutoScroll.CurrentIndex = Convert.ToInt32(value);
                                 }
-                                catch { AutoScroll.CurrentIndex = Convert.ToInt32(0); }
+                                catch { AutoScroll.CurrentIndex = 0; }
                             }
                             else if (line == "SettingManualScroll")
                             {
@@ -68,7 +68,7 @@ namespace ZuneBible
                                 {
                                     ManualScroll.CurrentIndex = Convert.ToInt32(value);
                                 }
-                                catch { ManualScroll.CurrentIndex = Convert.ToInt32(0); }
+                                catch { ManualScroll.CurrentIndex = 0; }
                             }
                             else if (line == "SettingBackground")
                             {
@@ -76,7 +76,7 @@ namespace ZuneBible
                                 {
                                     Background.CurrentIndex = Convert.ToInt32(value);
                                 }
-                                catch { Background.CurrentIndex = Convert.ToInt32(0); }
+                                catch { Background.CurrentIndex = 0; }
                             }
                         }
                     }

@@ -9,7 +9,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 using ZBlade;
-using Microsoft.Xna.Framework;
 
 namespace ZuneBible
 {
@@ -360,9 +359,9 @@ namespace ZuneBible
         {
             // The chapter file is looked up under the installed title folder. StreamReader throws
             // if the file is missing, and then nothing below runs.
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 1.txt");
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 1.txt");
             //sets the tr reader to read the text file once it has found it
-            tr = new System.IO.StreamReader(TheEnd);
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             //Everything in this selection is for the menu to when it ready to read
@@ -415,8 +414,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter2_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 2.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 2.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -460,8 +459,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter3_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 3.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 3.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -501,8 +500,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter4_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 4.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 4.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
            
@@ -544,8 +543,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter5_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 5.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 5.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             //Everything in this selection is for the menu to when it ready to read
@@ -586,8 +585,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter6_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 6.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 6.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -627,8 +626,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter7_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 7.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 7.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -669,8 +668,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter8_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 8.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 8.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -710,8 +709,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter9_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 9.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 9.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -751,8 +750,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter10_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 10.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 10.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -792,8 +791,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter11_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 11.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 11.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -834,8 +833,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter12_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 12.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 12.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -875,8 +874,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter13_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 13.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 13.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -917,8 +916,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter14_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 14.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 14.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -958,8 +957,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter15_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 15.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 15.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -999,8 +998,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter16_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 16.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 16.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1041,8 +1040,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter17_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 17.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 17.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1082,8 +1081,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter18_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 18.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 18.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1123,8 +1122,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter19_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 19.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 19.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1164,8 +1163,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter20_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 20.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 20.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1206,8 +1205,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter21_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 21.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 21.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1247,8 +1246,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter22_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 22.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 22.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1288,8 +1287,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter23_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 23.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 23.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1330,8 +1329,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter24_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 24.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 24.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1371,8 +1370,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter25_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 25.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 25.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             //Everything in this selection is for the menu to when it ready to read
@@ -1412,8 +1411,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter26_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 26.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 26.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1454,8 +1453,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter27_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 27.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 27.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1495,8 +1494,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter28_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 28.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 28.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1536,8 +1535,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter29_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 29.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 29.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1578,8 +1577,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter30_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 30.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 30.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1619,8 +1618,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter31_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 31.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 31.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             //Everything in this selection is for the menu to when it ready to read
@@ -1662,8 +1661,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter32_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 32.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 32.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1704,8 +1703,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter33_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 33.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 33.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1745,8 +1744,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter34_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 34.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 34.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)
@@ -1787,8 +1786,8 @@ namespace ZuneBible
         /// </summary>
         void GenesisChapter35_onSelected(object sender, EventArgs e)
         {
-            string TheEnd = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 35.txt");
-            tr = new System.IO.StreamReader(TheEnd);
+            string path = System.IO.Path.Combine(Microsoft.Xna.Framework.Storage.StorageContainer.TitleLocation, "Content\\ZuneBible\\Genesis\\Genesis Chapter 35.txt");
+            tr = new System.IO.StreamReader(path);
 
             #region Menu devides
             if (AboutMenuSelected == true)

@@ -24,10 +24,10 @@ namespace ZuneBible
             // must match the deployed content. If the file is absent, opening the StreamReader
             // below throws FileNotFoundException. That happens before any flag, text or scroll
             // value has changed, so the previous view is left as it was.
-            string Num3 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 3.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 3.txt");
 
             // We're reading verses!
-            tr = new StreamReader(Num3);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -74,9 +74,9 @@ namespace ZuneBible
         {
             // Only the file name differs from chapter 3. The open still comes before any flag
             // change, so a missing file leaves the state untouched.
-            string Num4 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 4.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 4.txt");
             // We're reading verses!
-            tr = new StreamReader(Num4);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -116,9 +116,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter5_onSelected(object sender, EventArgs e)
         {
-            string Num5 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 5.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 5.txt");
             // We're reading verses!
-            tr = new StreamReader(Num5);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -157,9 +157,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter6_onSelected(object sender, EventArgs e)
         {
-            string Num6 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 6.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 6.txt");
             // We're reading verses!
-            tr = new StreamReader(Num6);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -198,9 +198,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter7_onSelected(object sender, EventArgs e)
         {
-            string Num7 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 7.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 7.txt");
             // We're reading verses!
-            tr = new StreamReader(Num7);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -239,9 +239,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter8_onSelected(object sender, EventArgs e)
         {
-            string Num8 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 8.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 8.txt");
             // We're reading verses!
-            tr = new StreamReader(Num8);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -280,9 +280,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter9_onSelected(object sender, EventArgs e)
         {
-            string Num9 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 9.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 9.txt");
             // We're reading verses!
-            tr = new StreamReader(Num9);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -321,9 +321,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter10_onSelected(object sender, EventArgs e)
         {
-            string Num10 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 10.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 10.txt");
             // We're reading verses!
-            tr = new StreamReader(Num10);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -361,9 +361,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter11_onSelected(object sender, EventArgs e)
         {
-            string Num11 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 11.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 11.txt");
             // We're reading verses!
-            tr = new StreamReader(Num11);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -401,9 +401,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter12_onSelected(object sender, EventArgs e)
         {
-            string Num12 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 12.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 12.txt");
             // We're reading verses!
-            tr = new StreamReader(Num12);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -442,9 +442,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter13_onSelected(object sender, EventArgs e)
         {
-            string Num13 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 13.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 13.txt");
             // We're reading verses!
-            tr = new StreamReader(Num13);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -482,9 +482,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter14_onSelected(object sender, EventArgs e)
         {
-            string Num14 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 14.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 14.txt");
             // We're reading verses!
-            tr = new StreamReader(Num14);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -522,9 +522,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter15_onSelected(object sender, EventArgs e)
         {
-            string Num15 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 15.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 15.txt");
             // We're reading verses!
-            tr = new StreamReader(Num15);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -562,9 +562,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter16_onSelected(object sender, EventArgs e)
         {
-            string Num16 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 16.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 16.txt");
             // We're reading verses!
-            tr = new StreamReader(Num16);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -602,9 +602,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter17_onSelected(object sender, EventArgs e)
         {
-            string Num17 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 17.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 17.txt");
             // We're reading verses!
-            tr = new StreamReader(Num17);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -642,9 +642,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter18_onSelected(object sender, EventArgs e)
         {
-            string Num18 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 18.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 18.txt");
             // We're reading verses!
-            tr = new StreamReader(Num18);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -682,9 +682,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter19_onSelected(object sender, EventArgs e)
         {
-            string Num19 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 19.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 19.txt");
             // We're reading verses!
-            tr = new StreamReader(Num19);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -722,9 +722,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter20_onSelected(object sender, EventArgs e)
         {
-            string Num20 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 20.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 20.txt");
             // We're reading verses!
-            tr = new StreamReader(Num20);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -762,9 +762,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter21_onSelected(object sender, EventArgs e)
         {
-            string Num21 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 21.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 21.txt");
             // We're reading verses!
-            tr = new StreamReader(Num21);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -802,9 +802,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter22_onSelected(object sender, EventArgs e)
         {
-            string Num22 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 22.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 22.txt");
             // We're reading verses!
-            tr = new StreamReader(Num22);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -842,9 +842,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter23_onSelected(object sender, EventArgs e)
         {
-            string Num23 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 23.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 23.txt");
             // We're reading verses!
-            tr = new StreamReader(Num23);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -882,9 +882,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter24_onSelected(object sender, EventArgs e)
         {
-            string Num24 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 24.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 24.txt");
             // We're reading verses!
-            tr = new StreamReader(Num24);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -922,9 +922,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter25_onSelected(object sender, EventArgs e)
         {
-            string Num25 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 25.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 25.txt");
             // We're reading verses!
-            tr = new StreamReader(Num25);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -962,9 +962,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter26_onSelected(object sender, EventArgs e)
         {
-            string Num26 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 26.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 26.txt");
             // We're reading verses!
-            tr = new StreamReader(Num26);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1002,9 +1002,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter27_onSelected(object sender, EventArgs e)
         {
-            string Num27 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 27.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 27.txt");
             // We're reading verses!
-            tr = new StreamReader(Num27);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1042,9 +1042,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter28_onSelected(object sender, EventArgs e)
         {
-            string Num28 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 28.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 28.txt");
             // We're reading verses!
-            tr = new StreamReader(Num28);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1082,9 +1082,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter29_onSelected(object sender, EventArgs e)
         {
-            string Num29 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 29.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 29.txt");
             // We're reading verses!
-            tr = new StreamReader(Num29);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1123,9 +1123,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter30_onSelected(object sender, EventArgs e)
         {
-            string Num30 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 30.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 30.txt");
             // We're reading verses!
-            tr = new StreamReader(Num30);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1164,9 +1164,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter31_onSelected(object sender, EventArgs e)
         {
-            string Num31 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 31.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 31.txt");
             // We're reading verses!
-            tr = new StreamReader(Num31);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1204,9 +1204,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter32_onSelected(object sender, EventArgs e)
         {
-            string Num32 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 32.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 32.txt");
             // We're reading verses!
-            tr = new StreamReader(Num32);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1244,9 +1244,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter33_onSelected(object sender, EventArgs e)
         {
-            string Num33 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 33.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 33.txt");
             // We're reading verses!
-            tr = new StreamReader(Num33);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1284,9 +1284,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter34_onSelected(object sender, EventArgs e)
         {
-            string Num34 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 34.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 34.txt");
             // We're reading verses!
-            tr = new StreamReader(Num34);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1324,9 +1324,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter35_onSelected(object sender, EventArgs e)
         {
-            string Num35 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 35.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 35.txt");
             // We're reading verses!
-            tr = new StreamReader(Num35);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1364,9 +1364,9 @@ namespace ZuneBible
         /// </summary>
         private void NumbersChapter36_onSelected(object sender, EventArgs e)
         {
-            string Num36 = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 36.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Numbers\Numbers Chapter 36.txt");
             // We're reading verses!
-            tr = new StreamReader(Num36);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1402,14 +1402,12 @@ namespace ZuneBible
         // Chapter 1
         private void DeuteronomyChapter1_onSelected(object sender, EventArgs e)
         {
-            // Deuteronomy chapters sit in their own folder beside the Numbers folder. The local
-            // name Deut is reused in every Deuteronomy handler; each one is local to its own
-            // method. As with Numbers, a missing file throws when the reader opens, before any
-            // state changes.
-            string Deut = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 1.txt");
+            // Deuteronomy chapters sit in their own folder beside the Numbers folder. As with
+            // Numbers, a missing file throws when the reader opens, before any state changes.
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 1.txt");
 
             // We're reading verses!
-            tr = new StreamReader(Deut);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1454,10 +1452,10 @@ namespace ZuneBible
         {
             // The file name must read Deuteronomy Chapter 2.txt exactly, with spaces, inside the
             // Deuteronomy folder.
-            string Deut = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 2.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 2.txt");
 
             // We're reading verses!
-            tr = new StreamReader(Deut);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1494,10 +1492,10 @@ namespace ZuneBible
         private void DeuteronomyChapter3_onSelected(object sender, EventArgs e)
         {
             // The path for chapter 3 differs from chapter 2 only in the number.
-            string Deut = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 3.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 3.txt");
 
             // We're reading verses!
-            tr = new StreamReader(Deut);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1535,10 +1533,10 @@ namespace ZuneBible
         {
             // Each Deuteronomy handler builds its full path from the title folder afresh, so
             // moving the content root changes every handler.
-            string Deut = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 4.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 4.txt");
 
             // We're reading verses!
-            tr = new StreamReader(Deut);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1576,10 +1574,10 @@ namespace ZuneBible
         {
             // The relative part must not gain a leading backslash, or Path.Combine drops the title
             // folder.
-            string Deut = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 5.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 5.txt");
 
             // We're reading verses!
-            tr = new StreamReader(Deut);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1616,10 +1614,10 @@ namespace ZuneBible
         private void DeuteronomyChapter6_onSelected(object sender, EventArgs e)
         {
             // The file must be deployed with the content under this exact relative path.
-            string Deut = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 6.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 6.txt");
 
             // We're reading verses!
-            tr = new StreamReader(Deut);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1656,10 +1654,10 @@ namespace ZuneBible
         private void DeuteronomyChapter7_onSelected(object sender, EventArgs e)
         {
             // Same lookup rules as the other Deuteronomy chapters.
-            string Deut = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 7.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 7.txt");
 
             // We're reading verses!
-            tr = new StreamReader(Deut);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)
@@ -1697,10 +1695,10 @@ namespace ZuneBible
         {
             // Deuteronomy 8 is the last chapter this file handles; its text replaces whatever
             // chapter was open before.
-            string Deut = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 8.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Deuteronomy\Deuteronomy Chapter 8.txt");
 
             // We're reading verses!
-            tr = new StreamReader(Deut);
+            tr = new StreamReader(path);
 
             // If they selected About before
             if (AboutMenuSelected == true)

@@ -28,12 +28,12 @@ namespace ZuneBible
             // The path is built under StorageContainer.TitleLocation, the folder the title runs
             // from. The text file must be deployed under Content\ZuneBible\Psalm with exactly this
             // name, spaces included.
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 143.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 143.txt");
             // The StreamReader constructor throws FileNotFoundException when the file is absent.
             // That happens before any flag, text or scroll value below is touched, so a missing
             // chapter leaves the previous state as it was. The reader is stored in tr, replacing
             // whatever that field held.
-            tr = new System.IO.StreamReader(reader);
+            tr = new System.IO.StreamReader(path);
             // Selecting a chapter leaves the about screen, so a chapter chosen while it is showing
             // goes straight to the text.
             if (AboutMenuSelected)
@@ -73,8 +73,8 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter144_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 144.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 144.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -98,8 +98,8 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter145_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 145.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 145.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -123,8 +123,8 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter146_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 146.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 146.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -148,8 +148,8 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter147_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 147.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 147.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -173,8 +173,8 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter148_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 148.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 148.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -198,8 +198,8 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter149_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 149.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 149.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -223,8 +223,8 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter150_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 150.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 150.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -252,8 +252,8 @@ namespace ZuneBible
         {
             // Only the folder and file name differ from the Psalm handlers. The throw on a missing
             // file still happens before any state changes.
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 1.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 1.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -277,8 +277,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter2_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 2.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 2.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -302,8 +302,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter3_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 3.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 3.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -327,8 +327,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter4_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 4.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 4.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -352,8 +352,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter5_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 5.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 5.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -377,8 +377,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter6_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 6.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 6.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -402,8 +402,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter7_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 7.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 7.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -427,8 +427,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter8_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 8.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 8.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -452,8 +452,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter9_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 9.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 9.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -477,8 +477,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter10_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 10.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 10.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -502,8 +502,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter11_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 11.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 11.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -527,8 +527,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter12_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 12.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 12.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -552,8 +552,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter13_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 13.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 13.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -577,8 +577,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter14_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 14.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 14.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -602,8 +602,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter15_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 15.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 15.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -627,8 +627,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter16_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 16.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 16.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -652,8 +652,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter17_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 17.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 17.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -677,8 +677,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter18_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 18.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 18.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -702,8 +702,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter19_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 19.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 19.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -727,8 +727,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter20_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 20.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 20.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -752,8 +752,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter21_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 21.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 21.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -777,8 +777,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter22_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 22.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 22.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -802,8 +802,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter23_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 23.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 23.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -827,8 +827,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter24_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 24.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 24.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -852,8 +852,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter25_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 25.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 25.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -877,8 +877,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter26_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 26.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 26.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -902,8 +902,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter27_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 27.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 27.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -927,8 +927,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter28_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 28.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 28.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -952,8 +952,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter29_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 29.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 29.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -977,8 +977,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter30_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 30.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 30.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -1002,8 +1002,8 @@ namespace ZuneBible
         /// </summary>
         private void ProverbsChapter31_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 31.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Proverbs\Proverbs Chapter 31.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -1028,8 +1028,8 @@ namespace ZuneBible
         /// </summary>
         private void EcclesiastesChapter1_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Ecclesiastes\Ecclesiastes Chapter 1.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Ecclesiastes\Ecclesiastes Chapter 1.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -1056,8 +1056,8 @@ namespace ZuneBible
         /// </summary>
         private void EcclesiastesChapter2_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Ecclesiastes\Ecclesiastes Chapter 2.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Ecclesiastes\Ecclesiastes Chapter 2.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -1082,8 +1082,8 @@ namespace ZuneBible
         /// </summary>
         private void EcclesiastesChapter3_onSelected(object sender, EventArgs e)
         {
-            string reader = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Ecclesiastes\Ecclesiastes Chapter 3.txt");
-            tr = new System.IO.StreamReader(reader);
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Ecclesiastes\Ecclesiastes Chapter 3.txt");
+            tr = new System.IO.StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;

@@ -31,7 +31,7 @@ namespace ZuneBible
             // relative part uses backslashes and a file name with spaces. It has to match the
             // content file exactly, for example "Psalm Chapter 17.txt" under
             // Content\ZuneBible\Psalm.
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 17.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 17.txt");
 
             // If the file is absent, the StreamReader constructor throws FileNotFoundException.
             // This handler has no catch, so the exception leaves it before any flag, text or slide
@@ -81,7 +81,7 @@ namespace ZuneBible
 
             // The chapter number in this file name is the only thing that differs between
             // handlers, and it must match the content file.
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 18.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 18.txt");
 
             tr = new StreamReader(filePath);
 
@@ -116,7 +116,7 @@ namespace ZuneBible
         private void PsalmChapter19_onSelected(object sender, EventArgs e)
         {
 
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 19.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 19.txt");
 
             tr = new StreamReader(filePath);
 
@@ -151,7 +151,7 @@ namespace ZuneBible
         private void PsalmChapter20_onSelected(object sender, EventArgs e)
         {
 
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 20.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 20.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -184,7 +184,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter21_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 21.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 21.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -216,7 +216,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter22_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 22.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 22.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -247,7 +247,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter23_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 23.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 23.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -279,7 +279,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter24_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 24.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 24.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -311,7 +311,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter25_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 25.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 25.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -344,7 +344,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter26_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 26.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 26.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -377,7 +377,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter27_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 27.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 27.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -409,7 +409,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter28_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 28.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 28.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -441,7 +441,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter29_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 29.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 29.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -473,7 +473,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter30_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 30.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 30.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -506,7 +506,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter31_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 31.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 31.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -538,7 +538,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter32_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 32.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 32.txt");
 
             tr = new StreamReader(filePath);
 
@@ -570,7 +570,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter33_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 33.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 33.txt");
 
             tr = new StreamReader(filePath);
 
@@ -603,7 +603,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter34_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 34.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 34.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -635,7 +635,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter35_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 35.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 35.txt");
 
             tr = new StreamReader(filePath);
 
@@ -668,7 +668,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter36_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 36.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 36.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -701,7 +701,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter37_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 37.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 37.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -732,7 +732,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter38_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 38.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 38.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -765,7 +765,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter39_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 39.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 39.txt");
 
             tr = new StreamReader(filePath);
 
@@ -799,7 +799,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter40_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 40.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 40.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -832,7 +832,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter41_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 41.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 41.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -864,7 +864,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter42_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 42.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 42.txt");
 
             tr = new StreamReader(filePath);
 
@@ -898,7 +898,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter43_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 43.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 43.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -929,7 +929,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter44_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 44.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 44.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -962,7 +962,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter45_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 45.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 45.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -994,7 +994,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter46_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 46.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 46.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1026,7 +1026,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter47_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 47.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 47.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1058,7 +1058,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter48_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 48.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 48.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1090,7 +1090,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter49_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 49.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 49.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1123,7 +1123,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter50_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 50.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 50.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1156,7 +1156,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter51_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 51.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 51.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1189,7 +1189,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter52_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 52.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 52.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1221,7 +1221,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter53_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 53.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 53.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1253,7 +1253,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter54_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 54.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 54.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1285,7 +1285,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter55_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 55.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 55.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1317,7 +1317,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter56_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 56.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 56.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1349,7 +1349,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter57_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 57.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 57.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)
@@ -1381,7 +1381,7 @@ namespace ZuneBible
         /// </summary>
         private void PsalmChapter58_onSelected(object sender, EventArgs e)
         {
-            String filePath = new string(Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 58.txt").ToCharArray());
+            String filePath = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Psalm\Psalm Chapter 58.txt");
 
             tr = new StreamReader(filePath);
             if (this.AboutMenuSelected == true)

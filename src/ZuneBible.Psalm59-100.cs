@@ -26,11 +26,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 59.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -76,11 +76,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 60.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -126,11 +126,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 61.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -176,11 +176,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 62.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -226,11 +226,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 63.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -276,11 +276,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 64.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -326,11 +326,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 65.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -376,11 +376,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 66.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -426,11 +426,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 67.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -476,11 +476,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 68.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -526,11 +526,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 69.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -576,11 +576,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 70.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -626,11 +626,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 71.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -676,11 +676,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 72.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -726,11 +726,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 73.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -776,11 +776,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 74.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -826,11 +826,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 75.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -876,11 +876,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 76.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -926,11 +926,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 77.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -976,11 +976,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 78.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1026,11 +1026,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 79.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1076,11 +1076,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 80.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1126,11 +1126,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 81.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1176,11 +1176,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 82.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1226,11 +1226,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 83.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1276,11 +1276,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 84.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1326,11 +1326,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 85.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1376,11 +1376,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 86.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1426,11 +1426,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 87.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1476,11 +1476,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 88.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1526,11 +1526,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 89.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1576,11 +1576,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 90.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1626,11 +1626,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 91.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1676,11 +1676,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 92.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1726,11 +1726,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 93.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1776,11 +1776,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 94.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1826,11 +1826,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 95.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1876,11 +1876,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 96.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1926,11 +1926,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 97.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -1976,11 +1976,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 98.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -2026,11 +2026,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 99.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)
@@ -2076,11 +2076,11 @@ namespace ZuneBible
         {
 
             //Get path to the chapter text file in the assets
-            String notespath = Path.Combine(StorageContainer.TitleLocation,
+            String path = Path.Combine(StorageContainer.TitleLocation,
               "Content\\ZuneBible\\Psalm\\Psalm Chapter 100.txt");
 
             //Create textreader that will read text from the file.
-            tr = new StreamReader(notespath);
+            tr = new StreamReader(path);
 
             //If the about menu is showing, leave it.
             if (AboutMenuSelected == true)

@@ -29,11 +29,11 @@ namespace ZuneBible
             // The path is resolved against the title's install folder, so it must match the
             // deployed content exactly: one folder per book, and a file named "<Book> Chapter
             // <n>.txt" with its spaces kept.
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 1.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 1.txt");
             // The file is opened before any state changes. If the file is missing, the constructor
             // throws and the reading flags, text and scroll position all keep their earlier
             // values. The reader is held in the shared tr field rather than in a local.
-            tr = new StreamReader(loc);
+            tr = new StreamReader(path);
             // Leaving the about screen. AboutMenuSelected ends up false whether or not it was set,
             // so the check only skips a redundant write.
             if (AboutMenuSelected)
@@ -72,8 +72,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter2_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 2.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 2.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -98,8 +98,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter3_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 3.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 3.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -124,8 +124,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter4_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 4.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 4.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -150,8 +150,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter5_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 5.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 5.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -176,8 +176,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter6_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 6.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 6.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -202,8 +202,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter7_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 7.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 7.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -227,8 +227,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter8_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 8.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 8.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -253,8 +253,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter9_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 9.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 9.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -279,8 +279,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter10_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 10.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 10.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -304,8 +304,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter11_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 11.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 11.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -329,8 +329,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter12_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 12.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 12.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -355,8 +355,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter13_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 13.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 13.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -383,8 +383,8 @@ namespace ZuneBible
         /// </summary>
         private void ZechariahChapter14_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 14.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Zechariah\\Zechariah Chapter 14.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -412,8 +412,8 @@ namespace ZuneBible
         /// </summary>
         private void MalachiChapter1_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Malachi\\Malachi Chapter 1.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Malachi\\Malachi Chapter 1.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -437,8 +437,8 @@ namespace ZuneBible
         /// </summary>
         private void MalachiChapter2_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Malachi\\Malachi Chapter 2.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Malachi\\Malachi Chapter 2.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -463,8 +463,8 @@ namespace ZuneBible
         /// </summary>
         private void MalachiChapter3_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Malachi\\Malachi Chapter 3.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Malachi\\Malachi Chapter 3.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -488,8 +488,8 @@ namespace ZuneBible
         /// </summary>
         private void MalachiChapter4_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Malachi\\Malachi Chapter 4.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Malachi\\Malachi Chapter 4.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -516,8 +516,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter1_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 1.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 1.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -541,8 +541,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter2_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 2.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 2.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -566,8 +566,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter3_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 3.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 3.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -591,8 +591,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter4_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 4.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 4.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -617,8 +617,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter5_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 5.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 5.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -642,8 +642,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter6_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 6.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 6.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -667,8 +667,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter7_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 7.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 7.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -692,8 +692,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter8_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 8.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 8.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -717,8 +717,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter9_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 9.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 9.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -743,8 +743,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter10_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 10.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 10.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -768,8 +768,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter11_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 11.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 11.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -793,8 +793,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter12_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 12.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 12.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -818,8 +818,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter13_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 13.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 13.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -843,8 +843,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter14_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 14.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 14.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -869,8 +869,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter15_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 15.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 15.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -894,8 +894,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter16_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 16.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 16.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -919,8 +919,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter17_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 17.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 17.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -944,8 +944,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter18_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 18.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 18.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -969,8 +969,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter19_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 19.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 19.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -995,8 +995,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter20_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 20.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 20.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -1020,8 +1020,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter21_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 21.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 21.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -1045,8 +1045,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter22_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 22.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 22.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -1070,8 +1070,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter23_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 23.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 23.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;
@@ -1095,8 +1095,8 @@ namespace ZuneBible
         /// </summary>
         private void MatthewChapter24_onSelected(object sender, EventArgs e)
         {
-            string loc = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 24.txt");
-            tr = new StreamReader(loc);
+            string path = Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\Matthew\\Matthew Chapter 24.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected)
             {
                 AboutMenuSelected = false;

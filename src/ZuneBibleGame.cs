@@ -23,12 +23,12 @@ namespace ZuneBible
         void _1JohnChapter5_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\_1John\_1John Chapter 5.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\_1John\_1John Chapter 5.txt");
 
             // The file is opened under the title's install folder, as Content\ZuneBible\<book
             // folder>\<book> Chapter <n>.txt. If the file is missing, this constructor throws
             // before any reading state below has changed.
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -64,9 +64,9 @@ namespace ZuneBible
         void _2JohnChapter1_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\_2John\_2John Chapter 1.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\_2John\_2John Chapter 1.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -97,9 +97,9 @@ namespace ZuneBible
         void _3JohnChapter1_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\_3John\_3John Chapter 1.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\_3John\_3John Chapter 1.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -130,9 +130,9 @@ namespace ZuneBible
         void JudeChapter1_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Jude\Jude Chapter 1.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Jude\Jude Chapter 1.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -161,9 +161,9 @@ namespace ZuneBible
         void RevelationChapter1_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 1.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 1.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -191,9 +191,9 @@ namespace ZuneBible
         void RevelationChapter2_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 2.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 2.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -221,9 +221,9 @@ namespace ZuneBible
         void RevelationChapter3_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 3.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 3.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -251,9 +251,9 @@ namespace ZuneBible
         void RevelationChapter4_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 4.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 4.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -281,9 +281,9 @@ namespace ZuneBible
         void RevelationChapter5_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 5.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 5.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -311,9 +311,9 @@ namespace ZuneBible
         void RevelationChapter6_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 6.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 6.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -341,9 +341,9 @@ namespace ZuneBible
         void RevelationChapter7_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 7.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 7.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -371,9 +371,9 @@ namespace ZuneBible
         void RevelationChapter8_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 8.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 8.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -401,9 +401,9 @@ namespace ZuneBible
         void RevelationChapter9_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 9.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 9.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -431,9 +431,9 @@ namespace ZuneBible
         void RevelationChapter10_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 10.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 10.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -461,9 +461,9 @@ namespace ZuneBible
         void RevelationChapter11_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 11.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 11.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -491,9 +491,9 @@ namespace ZuneBible
         void RevelationChapter12_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 12.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 12.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -521,9 +521,9 @@ namespace ZuneBible
         void RevelationChapter13_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 13.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 13.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -551,9 +551,9 @@ namespace ZuneBible
         void RevelationChapter14_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 14.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 14.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -581,9 +581,9 @@ namespace ZuneBible
         void RevelationChapter15_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 15.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 15.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -611,9 +611,9 @@ namespace ZuneBible
         void RevelationChapter16_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 16.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 16.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -641,9 +641,9 @@ namespace ZuneBible
         void RevelationChapter17_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 17.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 17.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -671,9 +671,9 @@ namespace ZuneBible
         void RevelationChapter18_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 18.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 18.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -701,9 +701,9 @@ namespace ZuneBible
         void RevelationChapter19_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 19.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 19.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -731,9 +731,9 @@ namespace ZuneBible
         void RevelationChapter20_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 20.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 20.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -761,9 +761,9 @@ namespace ZuneBible
         void RevelationChapter21_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 21.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 21.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -791,9 +791,9 @@ namespace ZuneBible
         void RevelationChapter22_onSelected(object sender, EventArgs e)
         {
             //File Path
-            string StreamLocation = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 22.txt");
+            string path = Path.Combine(StorageContainer.TitleLocation, @"Content\ZuneBible\Revelation\Revelation Chapter 22.txt");
 
-            tr = new StreamReader(StreamLocation);
+            tr = new StreamReader(path);
 
             //About Menu Reset
             if (AboutMenuSelected == true)
@@ -910,7 +910,7 @@ namespace ZuneBible
         {
             // This state is read once per frame. The A button ends the splash screen early, and
             // when it is held, none of the scroll branches run in that frame.
-            GamePadState sstate = GamePad.GetState(PlayerIndex.One);
+            GamePadState padState = GamePad.GetState(PlayerIndex.One);
 
             //Blade Directions / Reading
             if (Reading == true)
@@ -943,7 +943,7 @@ namespace ZuneBible
             }
             
             //Splash Screen Exit
-            if (sstate.Buttons.A == ButtonState.Pressed)
+            if (padState.Buttons.A == ButtonState.Pressed)
             {
                 // Setting TimerExpired here has the same effect as the splash timer running out.
                 TimerExpired = true;
@@ -952,10 +952,9 @@ namespace ZuneBible
             else
             {
                 //DOWN FAST
-                GamePadState MDownMedium = GamePad.GetState(PlayerIndex.One);
                 // Holding Down adds to TextScroll, which moves the text down the screen toward
                 // earlier lines.
-                if ((MDownMedium.DPad.Down == ButtonState.Pressed))
+                if (padState.DPad.Down == ButtonState.Pressed)
                 //Bool
                 {
                     if (mainBlade.BladeSlideStatus != SlideStatus.Out)
@@ -996,11 +995,10 @@ namespace ZuneBible
                 else
                 {
                     //UP
-                    GamePadState MUpMedium = GamePad.GetState(PlayerIndex.One);
                     // Up is checked only when Down is not held, so Down takes priority if both are
                     // pressed. Holding Up subtracts from TextScroll, which moves the text toward
                     // later lines.
-                    if ((MUpMedium.DPad.Up == ButtonState.Pressed))
+                    if (padState.DPad.Up == ButtonState.Pressed)
                     {
                         if (mainBlade.BladeSlideStatus != SlideStatus.Out)
                         {
