@@ -22,11 +22,11 @@ namespace ZuneBible
             // name must both match this handler's book and chapter. A handler moved to another
             // chapter needs the folder, the book prefix and the number changed together.
             // Backslashes are doubled because this is a regular string literal.
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 15.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 15.txt");
             // If the file is missing, the StreamReader constructor throws here, before any flag,
             // text or scroll value has changed, so the screen stays as it was. The new reader is
             // stored in the shared tr field and takes the place of whatever reader the field held.
-            tr = new System.IO.StreamReader(file);
+            tr = new System.IO.StreamReader(path);
 
             // The about flag is cleared before the text is read. If ReadToEnd fails after this
             // point, the about screen is already off and reading mode is already on, while Text
@@ -70,8 +70,8 @@ namespace ZuneBible
         /// </summary>
         private void _2KingsChapter16_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 16.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 16.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -105,8 +105,8 @@ namespace ZuneBible
         /// </summary>
         private void _2KingsChapter17_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 17.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 17.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -140,8 +140,8 @@ namespace ZuneBible
         /// </summary>
         private void _2KingsChapter18_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 18.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 18.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -175,8 +175,8 @@ namespace ZuneBible
         /// </summary>
         private void _2KingsChapter19_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 19.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 19.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -210,8 +210,8 @@ namespace ZuneBible
         /// </summary>
         private void _2KingsChapter20_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 20.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 20.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -245,8 +245,8 @@ namespace ZuneBible
         /// </summary>
         private void _2KingsChapter21_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 21.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 21.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -280,8 +280,8 @@ namespace ZuneBible
         /// </summary>
         private void _2KingsChapter22_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 22.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 22.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -315,8 +315,8 @@ namespace ZuneBible
         /// </summary>
         private void _2KingsChapter23_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 23.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 23.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -350,8 +350,8 @@ namespace ZuneBible
         /// </summary>
         private void _2KingsChapter24_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 24.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 24.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -385,8 +385,8 @@ namespace ZuneBible
         /// </summary>
         private void _2KingsChapter25_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 25.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Kings\\_2Kings Chapter 25.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -423,8 +423,8 @@ namespace ZuneBible
         {
             // Book folder and file prefix both read _1Chronicles. A mismatch between them makes
             // the constructor below throw for a missing file.
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 1.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 1.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -458,8 +458,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter2_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 2.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 2.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -493,8 +493,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter3_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 3.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 3.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -528,8 +528,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter4_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 4.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 4.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -563,8 +563,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter5_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 5.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 5.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -598,8 +598,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter6_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 6.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 6.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -633,8 +633,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter7_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 7.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 7.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -668,8 +668,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter8_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 8.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 8.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -703,8 +703,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter9_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 9.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 9.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -738,8 +738,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter10_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 10.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 10.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -773,8 +773,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter11_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 11.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 11.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -807,8 +807,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter12_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 12.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 12.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -842,8 +842,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter13_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 13.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 13.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -877,8 +877,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter14_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 14.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 14.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -912,8 +912,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter15_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 15.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 15.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -947,8 +947,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter16_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 16.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 16.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -982,8 +982,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter17_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 17.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 17.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1017,8 +1017,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter18_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 18.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 18.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1052,8 +1052,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter19_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 19.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 19.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1086,8 +1086,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter20_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 20.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 20.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1121,8 +1121,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter21_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 21.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 21.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1155,8 +1155,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter22_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 22.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 22.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1190,8 +1190,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter23_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 23.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 23.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1224,8 +1224,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter24_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 24.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 24.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1259,8 +1259,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter25_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 25.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 25.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1294,8 +1294,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter26_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 26.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 26.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1329,8 +1329,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter27_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 27.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 27.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1364,8 +1364,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter28_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 28.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 28.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1399,8 +1399,8 @@ namespace ZuneBible
         /// </summary>
         private void _1ChroniclesChapter29_onSelected(object sender, EventArgs e)
         {
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 29.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_1Chronicles\\_1Chronicles Chapter 29.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {
@@ -1436,8 +1436,8 @@ namespace ZuneBible
         {
             // Book folder and file prefix both read _2Chronicles. Both must change together with
             // the chapter number for any other menu item.
-            string file = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Chronicles\\_2Chronicles Chapter 1.txt");
-            tr = new System.IO.StreamReader(file);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content\\ZuneBible\\_2Chronicles\\_2Chronicles Chapter 1.txt");
+            tr = new System.IO.StreamReader(path);
 
             if (AboutMenuSelected == true)
             {

@@ -26,12 +26,12 @@ namespace ZuneBible
             // installed in. The file must be deployed as Content\ZuneBible\Jeremiah\Jeremiah
             // Chapter 42.txt with exactly this name. The backslashes are written by hand; only the
             // first join goes through Path.Combine.
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 42.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 42.txt");
             // The reader is opened before any state changes. If the file is missing, the
             // constructor throws and the flags, the text and the slide stay as they were. A
             // failure in ReadToEnd below comes after the flags have already been set. The tr field
             // is replaced on every selection.
-            tr = new StreamReader(fileName);
+            tr = new StreamReader(path);
             // After these two checks, AboutMenuSelected is always false and Reading is always
             // true, whatever they held before. The reading view is shown through
             // SlideStatus.About, so both flags are set before the switch at the end.
@@ -71,10 +71,10 @@ namespace ZuneBible
         /// </summary>
         void JeremiahChapter43_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 43.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 43.txt");
             // Opened before the flags change, so a missing file leaves the current state
             // untouched.
-            tr = new StreamReader(fileName);
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -103,8 +103,8 @@ namespace ZuneBible
         /// </summary>
         void JeremiahChapter44_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 44.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 44.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -133,8 +133,8 @@ namespace ZuneBible
         /// </summary>
         void JeremiahChapter45_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 45.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 45.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -163,8 +163,8 @@ namespace ZuneBible
         /// </summary>
         void JeremiahChapter46_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 46.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 46.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -193,8 +193,8 @@ namespace ZuneBible
         /// </summary>
         void JeremiahChapter47_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 47.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 47.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -222,8 +222,8 @@ namespace ZuneBible
         /// </summary>
         void JeremiahChapter48_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 48.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 48.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -252,8 +252,8 @@ namespace ZuneBible
         /// </summary>
         void JeremiahChapter49_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 49.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 49.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -281,8 +281,8 @@ namespace ZuneBible
         /// </summary>
         void JeremiahChapter50_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 50.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 50.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -311,8 +311,8 @@ namespace ZuneBible
         /// </summary>
         void JeremiahChapter51_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 51.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 51.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -340,8 +340,8 @@ namespace ZuneBible
         /// </summary>
         void JeremiahChapter52_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 52.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Jeremiah" + "\\" + "Jeremiah Chapter 52.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -374,10 +374,10 @@ namespace ZuneBible
         /// </summary>
         void LamentationsChapter1_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Lamentations" + "\\" + "Lamentations Chapter 1.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Lamentations" + "\\" + "Lamentations Chapter 1.txt");
             // The reader opens before any flag changes, so a missing file throws with the state
             // untouched.
-            tr = new StreamReader(fileName);
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -406,8 +406,8 @@ namespace ZuneBible
         /// </summary>
         void LamentationsChapter2_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Lamentations" + "\\" + "Lamentations Chapter 2.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Lamentations" + "\\" + "Lamentations Chapter 2.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -435,8 +435,8 @@ namespace ZuneBible
         /// </summary>
         void LamentationsChapter3_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Lamentations" + "\\" + "Lamentations Chapter 3.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Lamentations" + "\\" + "Lamentations Chapter 3.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -465,8 +465,8 @@ namespace ZuneBible
         /// </summary>
         void LamentationsChapter4_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Lamentations" + "\\" + "Lamentations Chapter 4.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Lamentations" + "\\" + "Lamentations Chapter 4.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -494,8 +494,8 @@ namespace ZuneBible
         /// </summary>
         void LamentationsChapter5_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Lamentations" + "\\" + "Lamentations Chapter 5.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Lamentations" + "\\" + "Lamentations Chapter 5.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -526,10 +526,10 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter1_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 1.txt");
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 1.txt");
             // The reader opens before the flags change, so a missing file leaves the state as it
             // was.
-            tr = new StreamReader(fileName);
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -557,8 +557,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter2_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 2.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 2.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -586,8 +586,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter3_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 3.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 3.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -615,8 +615,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter4_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 4.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 4.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -644,8 +644,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter5_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 5.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 5.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -673,8 +673,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter6_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 6.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 6.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -702,8 +702,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter7_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 7.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 7.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -731,8 +731,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter8_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 8.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 8.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -760,8 +760,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter9_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 9.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 9.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -790,8 +790,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter10_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 10.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 10.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -819,8 +819,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter11_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 11.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 11.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -848,8 +848,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter12_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 12.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 12.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -877,8 +877,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter13_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 13.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 13.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -906,8 +906,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter14_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 14.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 14.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -935,8 +935,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter15_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 15.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 15.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -964,8 +964,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter16_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 16.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 16.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -993,8 +993,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter17_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 17.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 17.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -1022,8 +1022,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter18_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 18.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 18.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -1051,8 +1051,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter19_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 19.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 19.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -1080,8 +1080,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter20_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 20.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 20.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -1109,8 +1109,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter21_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 21.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 21.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -1138,8 +1138,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter22_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 22.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 22.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -1167,8 +1167,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter23_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 23.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 23.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -1196,8 +1196,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter24_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 24.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 24.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;
@@ -1226,8 +1226,8 @@ namespace ZuneBible
         /// </summary>
         void EzekielChapter25_onSelected(object sender, EventArgs e)
         {
-            string fileName = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 25.txt");
-            tr = new StreamReader(fileName);
+            string path = System.IO.Path.Combine(StorageContainer.TitleLocation, "Content" + "\\" + "ZuneBible" + "\\" + "Ezekiel" + "\\" + "Ezekiel Chapter 25.txt");
+            tr = new StreamReader(path);
             if (AboutMenuSelected == true)
             {
                 AboutMenuSelected = false;

@@ -1208,9 +1208,9 @@ namespace ZuneBible
             {
                 // This waits for the user to pick a storage device before loading continues. If
                 // the selector fails, the catch below leaves no StorageDevice service registered.
-                IAsyncResult get = Guide.BeginShowStorageDeviceSelector(null, null);
-                while (!get.IsCompleted) { }
-                StorageDevice result = Guide.EndShowStorageDeviceSelector(get);
+                IAsyncResult selection = Guide.BeginShowStorageDeviceSelector(null, null);
+                while (!selection.IsCompleted) { }
+                StorageDevice result = Guide.EndShowStorageDeviceSelector(selection);
                 Services.AddService(typeof(StorageDevice), result);
             }
             catch { }
